@@ -1,0 +1,203 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace RU.NortaVio.JCP.ASN.PKIX1Explicit88
+{
+	/// <summary>
+	/// Binds an existing Java class: a choice between no parameters and 2001 public key parameters.
+	/// No Java wrapper is generated.
+	/// </summary>
+	[global::Android.Runtime.RegisterAttribute("ru/NortaVio/JCP/ASN/PKIX1Explicit88/_gost94WithGostR34102001Sign_Type", DoNotGenerateAcw=true)]
+	public class _gost94WithGostR34102001Sign_Type : global::Com.Garlabex.Asn1j.Runtime.Asn1Choice {
+
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0051:Remove unused private members", Justification = "Required to implement interface.")]
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0051:Remove unused private members", Justification = "Required to implement interface.")]
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0051:Remove unused private members", Justification = "Required to implement interface.")]
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		/// <summary>
+		/// The runtime wraps an existing Java object with this, and no new instance is made.
+		/// </summary>
+		protected _gost94WithGostR34102001Sign_Type (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		/// <summary>
+		/// Null and Params select between the two alternatives. They must stay equal to the Java
+		/// fields named in Register.
+		/// </summary>
+		[global::Android.Runtime.Register ("_NULL_")]
+		public const sbyte Null = (sbyte) 1;
+
+		[global::Android.Runtime.Register ("_PARAMS")]
+		public const sbyte Params = (sbyte) 2;
+
+		static Delegate? cb_getElemName;
+#pragma warning disable 0169
+		static Delegate GetGetElemNameHandler ()
+		{
+			if (cb_getElemName == null)
+				cb_getElemName = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetElemName);
+			return cb_getElemName;
+		}
+
+		static IntPtr n_GetElemName (IntPtr jnienv, IntPtr native__this)
+		{
+			global::RU.NortaVio.JCP.ASN.PKIX1Explicit88._gost94WithGostR34102001Sign_Type __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.JCP.ASN.PKIX1Explicit88._gost94WithGostR34102001Sign_Type> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.NewString (__this.ElemName);
+		}
+#pragma warning restore 0169
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2046:'RegisterAttribute' requires overriding member to also be marked with 'RegisterAttribute' attribute, or to not be overridden (see https://github.com/xamarin/xamarin-android/blob/main/Documentation/messages/X4212.md).", Justification = "<Pending>")]
+		public override unsafe string ElemName {
+			[global::Android.Runtime.Register ("getElemName", "()Ljava/lang/String;", "GetGetElemNameHandler")]
+			get {
+				const string __id = "getElemName.()Ljava/lang/String;";
+
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				// TransferLocalRef frees the local reference once the string is read.
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			}
+		}
+
+		static Delegate? cb_set_null__Lru_NortaVio_JCP_ASN_PKIX1Explicit88_NULLParams_;
+#pragma warning disable 0169
+		static Delegate GetSet_null__Lru_NortaVio_JCP_ASN_PKIX1Explicit88_NULLParams_Handler ()
+		{
+			if (cb_set_null__Lru_NortaVio_JCP_ASN_PKIX1Explicit88_NULLParams_ == null)
+				cb_set_null__Lru_NortaVio_JCP_ASN_PKIX1Explicit88_NULLParams_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_Set_null__Lru_NortaVio_JCP_ASN_PKIX1Explicit88_NULLParams_);
+			return cb_set_null__Lru_NortaVio_JCP_ASN_PKIX1Explicit88_NULLParams_;
+		}
+
+		static void n_Set_null__Lru_NortaVio_JCP_ASN_PKIX1Explicit88_NULLParams_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::RU.NortaVio.JCP.ASN.PKIX1Explicit88._gost94WithGostR34102001Sign_Type __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.JCP.ASN.PKIX1Explicit88._gost94WithGostR34102001Sign_Type> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::RU.NortaVio.JCP.ASN.PKIX1Explicit88.NULLParams? p0 = global::Java.Lang.Object.GetObject<global::RU.NortaVio.JCP.ASN.PKIX1Explicit88.NULLParams> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			__this.Set_null_ (p0);
+		}
+#pragma warning restore 0169
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2046:'RegisterAttribute' requires overriding member to also be marked with 'RegisterAttribute' attribute, or to not be overridden (see https://github.com/xamarin/xamarin-android/blob/main/Documentation/messages/X4212.md).", Justification = "<Pending>")]
+		[global::Android.Runtime.Register ("set_null_", "(Lru/NortaVio/JCP/ASN/PKIX1Explicit88/NULLParams;)V", "GetSet_null__Lru_NortaVio_JCP_ASN_PKIX1Explicit88_NULLParams_Handler")]
+		public virtual unsafe void Set_null_ (global::RU.NortaVio.JCP.ASN.PKIX1Explicit88.NULLParams? p0)
+		{
+			const string __id = "set_null_.(Lru/NortaVio/JCP/ASN/PKIX1Explicit88/NULLParams;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		static Delegate? cb_set_params_Lru_NortaVio_JCP_ASN_GostR3410_2001_PKISyntax_GostR3410_2001_PublicKeyParameters_;
+#pragma warning disable 0169
+		/// <summary>
+		/// The Register attribute on Set_params refers to this method by string, so a rename breaks
+		/// the link. The delegate is made on first use and reused.
+		/// </summary>
+		static Delegate GetSet_params_Lru_NortaVio_JCP_ASN_GostR3410_2001_PKISyntax_GostR3410_2001_PublicKeyParameters_Handler ()
+		{
+			if (cb_set_params_Lru_NortaVio_JCP_ASN_GostR3410_2001_PKISyntax_GostR3410_2001_PublicKeyParameters_ == null)
+				cb_set_params_Lru_NortaVio_JCP_ASN_GostR3410_2001_PKISyntax_GostR3410_2001_PublicKeyParameters_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_Set_params_Lru_NortaVio_JCP_ASN_GostR3410_2001_PKISyntax_GostR3410_2001_PublicKeyParameters_);
+			return cb_set_params_Lru_NortaVio_JCP_ASN_GostR3410_2001_PKISyntax_GostR3410_2001_PublicKeyParameters_;
+		}
+
+		/// <summary>
+		/// Java enters here when a managed subclass overrides Set_params. DoNotTransfer leaves the
+		/// passed references owned by JNI.
+		/// </summary>
+		static void n_Set_params_Lru_NortaVio_JCP_ASN_GostR3410_2001_PKISyntax_GostR3410_2001_PublicKeyParameters_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::RU.NortaVio.JCP.ASN.PKIX1Explicit88._gost94WithGostR34102001Sign_Type __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.JCP.ASN.PKIX1Explicit88._gost94WithGostR34102001Sign_Type> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::RU.NortaVio.JCP.ASN.GostR3410_2001_PKISyntax.GostR3410_2001_PublicKeyParameters? p0 = global::Java.Lang.Object.GetObject<global::RU.NortaVio.JCP.ASN.GostR3410_2001_PKISyntax.GostR3410_2001_PublicKeyParameters> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			__this.Set_params (p0);
+		}
+#pragma warning restore 0169
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2046:'RegisterAttribute' requires overriding member to also be marked with 'RegisterAttribute' attribute, or to not be overridden (see https://github.com/xamarin/xamarin-android/blob/main/Documentation/messages/X4212.md).", Justification = "<Pending>")]
+		[global::Android.Runtime.Register ("set_params", "(Lru/NortaVio/JCP/ASN/GostR3410_2001_PKISyntax/GostR3410_2001_PublicKeyParameters;)V", "GetSet_params_Lru_NortaVio_JCP_ASN_GostR3410_2001_PKISyntax_GostR3410_2001_PublicKeyParameters_Handler")]
+		public virtual unsafe void Set_params (global::RU.NortaVio.JCP.ASN.GostR3410_2001_PKISyntax.GostR3410_2001_PublicKeyParameters? p0)
+		{
+			// Used as the lookup key, so the name and JNI signature must match the Java method
+			// exactly.
+			const string __id = "set_params.(Lru/NortaVio/JCP/ASN/GostR3410_2001_PKISyntax/GostR3410_2001_PublicKeyParameters;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				// A managed subclass gets a non-virtual dispatch here. A virtual one would loop
+				// through Java, the registered callback and the override again.
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				// The argument block keeps just the handle, so p0 must stay reachable until Java
+				// returns or its reference could be freed mid-call.
+				GC.KeepAlive (p0);
+			}
+		}
+
+		[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
+		public unsafe _gost94WithGostR34102001Sign_Type () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// The handle is set already when Java made the object first and is activating this
+			// managed peer. Returning avoids a second Java instance.
+			if (Handle != IntPtr.Zero)
+				return;
+
+			const string __id = "()V";
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		/// <summary>
+		/// p0 crosses as a Java byte, such as Null or Params. A null p1 is sent as Java null.
+		/// </summary>
+		[global::Android.Runtime.RegisterAttribute (".ctor", "(BLcom/garlabex/asn1j/runtime/Asn1Type;)V", "")]
+		public unsafe _gost94WithGostR34102001Sign_Type (sbyte p0, global::Com.Garlabex.Asn1j.Runtime.Asn1Type? p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (p0);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				const string __id = "(BLcom/garlabex/asn1j/runtime/Asn1Type;)V";
+				// GetType() makes a managed subclass get its own Java class rather than this one.
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
+				// Attaching the handle before FinishCreateInstance lets any callback from the Java
+				// constructor into an override find this peer.
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p1);
+			}
+		}
+		/// <summary>
+		/// Every lookup uses this JNI class name, so it must match the Java class.
+		/// </summary>
+		private new static readonly JniPeerMembers _members = new XAPeerMembers ("ru/NortaVio/JCP/ASN/PKIX1Explicit88/_gost94WithGostR34102001Sign_Type", typeof (_gost94WithGostR34102001Sign_Type));
+	}
+}
