@@ -24,4 +24,136 @@ namespace Org.Bouncycastle.Operator
 		byte[] GetDigest ();
 
 	}
+
+	[global::Android.Runtime.Register ("org/bouncycastle/operator/DigestCalculator", DoNotGenerateAcw=true)]
+	internal partial class IDigestCalculatorInvoker : global::Java.Lang.Object, global::Org.Bouncycastle.Operator.IDigestCalculator {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/operator/DigestCalculator", typeof (IDigestCalculatorInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static global::Org.Bouncycastle.Operator.IDigestCalculator? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Operator.IDigestCalculator> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.", JNIEnv.GetClassNameFromInstance (handle), "org.bouncycastle.operator.DigestCalculator"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IDigestCalculatorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate? cb_getDigest;
+#pragma warning disable 0169
+		static Delegate GetGetDigestHandler ()
+		{
+			if (cb_getDigest == null)
+				cb_getDigest = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetDigest));
+			return cb_getDigest;
+		}
+
+		static IntPtr n_GetDigest (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Operator.IDigestCalculator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __ret = JNIEnv.NewArray (__this.GetDigest ());
+			return __ret;
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getDigest;
+		public unsafe byte[] GetDigest ()
+		{
+			if (id_getDigest == IntPtr.Zero)
+				id_getDigest = JNIEnv.GetMethodID (class_ref, "getDigest", "()[B");
+			var __ret = (byte[]?) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_getDigest), JniHandleOwnership.TransferLocalRef, typeof (byte));
+			return __ret!;
+		}
+
+		static Delegate? cb_getAlgorithmIdentifier;
+#pragma warning disable 0169
+		static Delegate GetGetAlgorithmIdentifierHandler ()
+		{
+			if (cb_getAlgorithmIdentifier == null)
+				cb_getAlgorithmIdentifier = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetAlgorithmIdentifier));
+			return cb_getAlgorithmIdentifier;
+		}
+
+		static IntPtr n_GetAlgorithmIdentifier (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Operator.IDigestCalculator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __ret = JNIEnv.ToLocalJniHandle (__this.AlgorithmIdentifier);
+			return __ret;
+		}
+#pragma warning restore 0169
+
+		static Delegate? cb_getOutputStream;
+#pragma warning disable 0169
+		static Delegate GetGetOutputStreamHandler ()
+		{
+			if (cb_getOutputStream == null)
+				cb_getOutputStream = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetOutputStream));
+			return cb_getOutputStream;
+		}
+
+		static IntPtr n_GetOutputStream (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Operator.IDigestCalculator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __ret = global::Android.Runtime.OutputStreamAdapter.ToLocalJniHandle (__this.OutputStream);
+			return __ret;
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getAlgorithmIdentifier;
+		public unsafe AlgorithmIdentifier AlgorithmIdentifier {
+			get {
+				if (id_getAlgorithmIdentifier == IntPtr.Zero)
+					id_getAlgorithmIdentifier = JNIEnv.GetMethodID (class_ref, "getAlgorithmIdentifier", "()Lorg/bouncycastle/asn1/x509/AlgorithmIdentifier;");
+				var __ret = global::Java.Lang.Object.GetObject<AlgorithmIdentifier> (JNIEnv.CallObjectMethod (Handle, id_getAlgorithmIdentifier), JniHandleOwnership.TransferLocalRef);
+				return __ret!;
+			}
+		}
+
+		IntPtr id_getOutputStream;
+		public unsafe global::System.IO.Stream OutputStream {
+			get {
+				if (id_getOutputStream == IntPtr.Zero)
+					id_getOutputStream = JNIEnv.GetMethodID (class_ref, "getOutputStream", "()Ljava/io/OutputStream;");
+				var __ret = global::Android.Runtime.OutputStreamInvoker.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getOutputStream), JniHandleOwnership.TransferLocalRef);
+				return __ret!;
+			}
+		}
+
+	}
 }

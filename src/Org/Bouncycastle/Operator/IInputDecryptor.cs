@@ -20,4 +20,114 @@ namespace Org.Bouncycastle.Operator
 		global::System.IO.Stream GetInputStream (global::System.IO.Stream p0);
 
 	}
+
+	[global::Android.Runtime.Register ("org/bouncycastle/operator/InputDecryptor", DoNotGenerateAcw=true)]
+	internal partial class IInputDecryptorInvoker : global::Java.Lang.Object, global::Org.Bouncycastle.Operator.IInputDecryptor {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/operator/InputDecryptor", typeof (IInputDecryptorInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static global::Org.Bouncycastle.Operator.IInputDecryptor? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Operator.IInputDecryptor> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.", JNIEnv.GetClassNameFromInstance (handle), "org.bouncycastle.operator.InputDecryptor"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IInputDecryptorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate? cb_getInputStream_Ljava_io_InputStream_;
+#pragma warning disable 0169
+		static Delegate GetGetInputStream_Ljava_io_InputStream_Handler ()
+		{
+			if (cb_getInputStream_Ljava_io_InputStream_ == null)
+				cb_getInputStream_Ljava_io_InputStream_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_GetInputStream_Ljava_io_InputStream_));
+			return cb_getInputStream_Ljava_io_InputStream_;
+		}
+
+		static IntPtr n_GetInputStream_Ljava_io_InputStream_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Operator.IInputDecryptor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Android.Runtime.InputStreamInvoker.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+			var __ret = global::Android.Runtime.InputStreamAdapter.ToLocalJniHandle (__this.GetInputStream (p0!));
+			return __ret;
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getInputStream_Ljava_io_InputStream_;
+		public unsafe global::System.IO.Stream GetInputStream (global::System.IO.Stream p0)
+		{
+			if (id_getInputStream_Ljava_io_InputStream_ == IntPtr.Zero)
+				id_getInputStream_Ljava_io_InputStream_ = JNIEnv.GetMethodID (class_ref, "getInputStream", "(Ljava/io/InputStream;)Ljava/io/InputStream;");
+			IntPtr native_p0 = global::Android.Runtime.InputStreamAdapter.ToLocalJniHandle (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			var __ret = global::Android.Runtime.InputStreamInvoker.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getInputStream_Ljava_io_InputStream_, __args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.DeleteLocalRef (native_p0);
+			return __ret!;
+		}
+
+		static Delegate? cb_getAlgorithmIdentifier;
+#pragma warning disable 0169
+		static Delegate GetGetAlgorithmIdentifierHandler ()
+		{
+			if (cb_getAlgorithmIdentifier == null)
+				cb_getAlgorithmIdentifier = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetAlgorithmIdentifier));
+			return cb_getAlgorithmIdentifier;
+		}
+
+		static IntPtr n_GetAlgorithmIdentifier (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Operator.IInputDecryptor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __ret = JNIEnv.ToLocalJniHandle (__this.AlgorithmIdentifier);
+			return __ret;
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getAlgorithmIdentifier;
+		public unsafe AlgorithmIdentifier AlgorithmIdentifier {
+			get {
+				if (id_getAlgorithmIdentifier == IntPtr.Zero)
+					id_getAlgorithmIdentifier = JNIEnv.GetMethodID (class_ref, "getAlgorithmIdentifier", "()Lorg/bouncycastle/asn1/x509/AlgorithmIdentifier;");
+				var __ret = global::Java.Lang.Object.GetObject<AlgorithmIdentifier> (JNIEnv.CallObjectMethod (Handle, id_getAlgorithmIdentifier), JniHandleOwnership.TransferLocalRef);
+				return __ret!;
+			}
+		}
+
+	}
 }

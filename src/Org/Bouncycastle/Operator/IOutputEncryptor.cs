@@ -24,4 +24,141 @@ namespace Org.Bouncycastle.Operator
 		global::System.IO.Stream GetOutputStream (global::System.IO.Stream p0);
 
 	}
+
+	[global::Android.Runtime.Register ("org/bouncycastle/operator/OutputEncryptor", DoNotGenerateAcw=true)]
+	internal partial class IOutputEncryptorInvoker : global::Java.Lang.Object, global::Org.Bouncycastle.Operator.IOutputEncryptor {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/operator/OutputEncryptor", typeof (IOutputEncryptorInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static global::Org.Bouncycastle.Operator.IOutputEncryptor? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Operator.IOutputEncryptor> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.", JNIEnv.GetClassNameFromInstance (handle), "org.bouncycastle.operator.OutputEncryptor"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IOutputEncryptorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate? cb_getOutputStream_Ljava_io_OutputStream_;
+#pragma warning disable 0169
+		static Delegate GetGetOutputStream_Ljava_io_OutputStream_Handler ()
+		{
+			if (cb_getOutputStream_Ljava_io_OutputStream_ == null)
+				cb_getOutputStream_Ljava_io_OutputStream_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_GetOutputStream_Ljava_io_OutputStream_));
+			return cb_getOutputStream_Ljava_io_OutputStream_;
+		}
+
+		static IntPtr n_GetOutputStream_Ljava_io_OutputStream_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Operator.IOutputEncryptor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Android.Runtime.OutputStreamInvoker.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+			var __ret = global::Android.Runtime.OutputStreamAdapter.ToLocalJniHandle (__this.GetOutputStream (p0!));
+			return __ret;
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getOutputStream_Ljava_io_OutputStream_;
+		public unsafe global::System.IO.Stream GetOutputStream (global::System.IO.Stream p0)
+		{
+			if (id_getOutputStream_Ljava_io_OutputStream_ == IntPtr.Zero)
+				id_getOutputStream_Ljava_io_OutputStream_ = JNIEnv.GetMethodID (class_ref, "getOutputStream", "(Ljava/io/OutputStream;)Ljava/io/OutputStream;");
+			IntPtr native_p0 = global::Android.Runtime.OutputStreamAdapter.ToLocalJniHandle (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			var __ret = global::Android.Runtime.OutputStreamInvoker.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getOutputStream_Ljava_io_OutputStream_, __args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.DeleteLocalRef (native_p0);
+			return __ret!;
+		}
+
+		static Delegate? cb_getAlgorithmIdentifier;
+#pragma warning disable 0169
+		static Delegate GetGetAlgorithmIdentifierHandler ()
+		{
+			if (cb_getAlgorithmIdentifier == null)
+				cb_getAlgorithmIdentifier = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetAlgorithmIdentifier));
+			return cb_getAlgorithmIdentifier;
+		}
+
+		static IntPtr n_GetAlgorithmIdentifier (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Operator.IOutputEncryptor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __ret = JNIEnv.ToLocalJniHandle (__this.AlgorithmIdentifier);
+			return __ret;
+		}
+#pragma warning restore 0169
+
+		static Delegate? cb_getKey;
+#pragma warning disable 0169
+		static Delegate GetGetKeyHandler ()
+		{
+			if (cb_getKey == null)
+				cb_getKey = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetKey));
+			return cb_getKey;
+		}
+
+		static IntPtr n_GetKey (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Operator.IOutputEncryptor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __ret = JNIEnv.ToLocalJniHandle (__this.Key);
+			return __ret;
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getAlgorithmIdentifier;
+		public unsafe AlgorithmIdentifier AlgorithmIdentifier {
+			get {
+				if (id_getAlgorithmIdentifier == IntPtr.Zero)
+					id_getAlgorithmIdentifier = JNIEnv.GetMethodID (class_ref, "getAlgorithmIdentifier", "()Lorg/bouncycastle/asn1/x509/AlgorithmIdentifier;");
+				var __ret = global::Java.Lang.Object.GetObject<AlgorithmIdentifier> (JNIEnv.CallObjectMethod (Handle, id_getAlgorithmIdentifier), JniHandleOwnership.TransferLocalRef);
+				return __ret!;
+			}
+		}
+
+		IntPtr id_getKey;
+		public unsafe GenericKey Key {
+			get {
+				if (id_getKey == IntPtr.Zero)
+					id_getKey = JNIEnv.GetMethodID (class_ref, "getKey", "()Lorg/bouncycastle/operator/GenericKey;");
+				var __ret = global::Java.Lang.Object.GetObject<GenericKey> (JNIEnv.CallObjectMethod (Handle, id_getKey), JniHandleOwnership.TransferLocalRef);
+				return __ret!;
+			}
+		}
+
+	}
 }

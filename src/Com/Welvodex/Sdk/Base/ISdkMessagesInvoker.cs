@@ -2,6 +2,7 @@ namespace Com.Welvodex.Sdk.Base;
 
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 /// <summary>
 /// DoNotGenerateAcw stops a Java callable wrapper from being emitted, since the Java side already

@@ -83,7 +83,7 @@ namespace Com.Welvodex.Sdk.Utils
 			try {
 				var __args = stackalloc JniArgumentValue [4];
 				__args [0] = new JniArgumentValue (baseErrorCallback == null ? IntPtr.Zero : ((global::Java.Lang.Object) baseErrorCallback).Handle);
-				__args [1] = new JniArgumentValue (t == null ? IntPtr.Zero : ((global::Java.Lang.Object) t).Handle);
+				__args [1] = new JniArgumentValue (t == null ? IntPtr.Zero : t.Handle);
 				__args [2] = new JniArgumentValue (native_logMsg);
 				__args [3] = new JniArgumentValue (native_jsonParseMessage);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);

@@ -6,7 +6,7 @@ namespace Com.Welvodex.Sdk.Cert.Models;
 
 // Metadata.xml XPath class reference: path="/api/package[@name='com.welvodex.sdk.cert.models']/class[@name='ArchiveCertificateKeyRequest']"
 [global::Android.Runtime.Register ("com/welvodex/sdk/cert/models/ArchiveCertificateKeyRequest", DoNotGenerateAcw=true)]
-public class ArchiveCertificateKeyRequest : global::Com.Welvodex.Sdk.Cert.Models.ModelTemplate {
+public class ArchiveCertificateKeyRequest : global::Com.Welvodex.Sdk.Auth.Models.ModelTemplate {
 	/// <summary>
 	/// One JNI member cache per managed type; every method ID below resolves through it, and the
 	/// constructor passes GetType () so a managed subclass still binds to this Java class.

@@ -14,7 +14,7 @@ namespace Com.Welvodex.Sdk.Cert.Utils
     /// the callback argument.
     /// </summary>
     [global::Android.Runtime.Register ("com/welvodex/sdk/cert/utils/CertRestUtils", DoNotGenerateAcw=true)]
-    public class CertRestUtils : Connection
+    public class CertRestUtils : global::Com.Welvodex.Sdk.Auth.Utils.Connection
     {
 		/// <summary>
 		/// All method lookups go through this table, keyed by the JNI name and signature strings

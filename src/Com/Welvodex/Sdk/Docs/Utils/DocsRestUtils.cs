@@ -9,7 +9,7 @@ namespace Com.Welvodex.Sdk.Docs.Utils {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.welvodex.sdk.docs.utils']/class[@name='DocsRestUtils']"
 	[global::Android.Runtime.Register ("com/welvodex/sdk/docs/utils/DocsRestUtils", DoNotGenerateAcw=true)]
-	public class DocsRestUtils : global::Com.Welvodex.Sdk.Utils.Connection {
+	public class DocsRestUtils : global::Com.Welvodex.Sdk.Auth.Utils.Connection {
 
 		/// <summary>
 		/// This returns the JNI handle of the Java class that all members of this type are bound

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Welvodex.Sdk.Policy.Models;
 
 [global::Android.Runtime.Register ("com/welvodex/sdk/policy/models/KeyProtectionFlags", DoNotGenerateAcw = true)]
-public class KeyProtectionFlags : global::Com.Welvodex.Sdk.Policy.Models.ModelTemplate
+public class KeyProtectionFlags : global::Com.Welvodex.Sdk.Auth.Models.ModelTemplate
 {
 
 	/// <summary>

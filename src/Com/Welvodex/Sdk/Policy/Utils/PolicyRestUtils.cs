@@ -6,7 +6,7 @@ namespace Com.Welvodex.Sdk.Policy.Utils
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.welvodex.sdk.policy.utils']/class[@name='PolicyRestUtils']"
 	[global::Android.Runtime.Register ("com/welvodex/sdk/policy/utils/PolicyRestUtils", DoNotGenerateAcw=true)]
-	public class PolicyRestUtils : global::Com.Welvodex.Sdk.Auth.KeysUtils.Connection {
+	public class PolicyRestUtils : global::Com.Welvodex.Sdk.Auth.Utils.Connection {
 		/// <summary>
 		/// Binds this type to the Java class by its JNI name. Every method and field lookup below
 		/// goes through this table, so the name must match the Java package path exactly.

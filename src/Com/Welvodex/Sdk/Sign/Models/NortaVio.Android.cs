@@ -10,7 +10,7 @@ namespace Com.Welvodex.Sdk.Sign.Models {
 	
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.welvodex.sdk.sign.models']/class[@name='OperationParameters']"
 	[global::Android.Runtime.Register ("com/welvodex/sdk/sign/models/OperationParameters", DoNotGenerateAcw=true)]
-	public class OperationParameters : global::Com.Welvodex.Sdk.Sign.Models.ModelTemplate {
+	public class OperationParameters : global::Com.Welvodex.Sdk.Auth.Models.ModelTemplate {
 		
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.welvodex.sdk.sign.models']/class[@name='OperationParameters']/constructor[@name='OperationParameters' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Welvodex.Sdk.Sign.Utils {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.welvodex.sdk.sign.utils']/class[@name='SignRestUtils']"
 	[global::Android.Runtime.Register ("com/welvodex/sdk/sign/utils/SignRestUtils", DoNotGenerateAcw=true)]
-	public class SignRestUtils : global::Com.Welvodex.Sdk.Sign.Utils.Connection {
+	public class SignRestUtils : global::Com.Welvodex.Sdk.Auth.Utils.Connection {
 		static Delegate? cb_confirmOperation_Landroid_content_Context_Ljava_lang_String_ZLcom_welvodex_sdk_sign_models_ApproveRequestMT_ZLcom_welvodex_sdk_interfaces_ConfirmMtOperationCallback_;
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/welvodex/sdk/sign/utils/SignRestUtils", typeof (SignRestUtils));

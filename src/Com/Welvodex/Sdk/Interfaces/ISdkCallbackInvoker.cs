@@ -1,0 +1,102 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Welvodex.Sdk.Interfaces {
+	[global::Android.Runtime.Register ("com/welvodex/sdk/interfaces/SdkCallback", DoNotGenerateAcw=true)]
+	internal class ISdkCallbackInvoker : global::Java.Lang.Object, global::Com.Welvodex.Sdk.Interfaces.ISdkCallback {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/welvodex/sdk/interfaces/SdkCallback", typeof (ISdkCallbackInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static global::Com.Welvodex.Sdk.Interfaces.ISdkCallback? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.Interfaces.ISdkCallback> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.welvodex.sdk.interfaces.SdkCallback"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public ISdkCallbackInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate? cb_onOperationSuccessful;
+#pragma warning disable 0169
+		static Delegate GetOnOperationSuccessfulHandler ()
+		{
+			if (cb_onOperationSuccessful == null)
+				cb_onOperationSuccessful = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_OnOperationSuccessful);
+			return cb_onOperationSuccessful;
+		}
+
+		static void n_OnOperationSuccessful (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.Interfaces.ISdkCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.OnOperationSuccessful ();
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onOperationSuccessful;
+		public unsafe void OnOperationSuccessful ()
+		{
+			if (id_onOperationSuccessful == IntPtr.Zero)
+				id_onOperationSuccessful = JNIEnv.GetMethodID (class_ref, "onOperationSuccessful", "()V");
+			JNIEnv.CallVoidMethod (Handle, id_onOperationSuccessful, null);
+		}
+
+		IntPtr id_onOperationFailed_ILjava_lang_String_Ljava_lang_Throwable_;
+		public unsafe void OnOperationFailed (int p0, string p1, global::Java.Lang.Throwable p2)
+		{
+			if (id_onOperationFailed_ILjava_lang_String_Ljava_lang_Throwable_ == IntPtr.Zero)
+				id_onOperationFailed_ILjava_lang_String_Ljava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "onOperationFailed", "(ILjava/lang/String;Ljava/lang/Throwable;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.ToLocalJniHandle (p2);
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (native_p1);
+			__args [2] = new JValue (native_p2);
+			JNIEnv.CallVoidMethod (Handle, id_onOperationFailed_ILjava_lang_String_Ljava_lang_Throwable_, __args);
+			JNIEnv.DeleteLocalRef (native_p1);
+			JNIEnv.DeleteLocalRef (native_p2);
+		}
+	}
+}

@@ -1,0 +1,38 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Welvodex.Sdk.UI.Password.Fragment {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.welvodex.sdk.ui.password.fragment']/class[@name='PinConfirmationFragment']"
+	[global::Android.Runtime.Register ("com/welvodex/sdk/ui/password/fragment/PinConfirmationFragment", DoNotGenerateAcw=true)]
+	public sealed class PinConfirmationFragment : global::AndroidX.Fragment.App.Fragment {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/welvodex/sdk/ui/password/fragment/PinConfirmationFragment", typeof (PinConfirmationFragment));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal PinConfirmationFragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,36 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Org.Bouncycastle.Cert.Ocsp {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='org.bouncycastle.cert.ocsp']/class[@name='CertificateID']"
+	[global::Android.Runtime.Register ("org/bouncycastle/cert/ocsp/CertificateID", DoNotGenerateAcw=true)]
+	public partial class CertificateID : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/cert/ocsp/CertificateID", typeof (CertificateID));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected CertificateID (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

@@ -1,0 +1,35 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace RU.NortaVio.JCP.ASN.Gost28147_89_EncryptionSyntax {
+
+	[global::Android.Runtime.Register ("ru/NortaVio/JCP/ASN/Gost28147_89_EncryptionSyntax/Gost28147_89_BlobParameters", DoNotGenerateAcw=true)]
+	public class Gost28147_89_BlobParameters : global::Com.Garlabex.Asn1j.Runtime.Asn1Type {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("ru/NortaVio/JCP/ASN/Gost28147_89_EncryptionSyntax/Gost28147_89_BlobParameters", typeof (Gost28147_89_BlobParameters));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected Gost28147_89_BlobParameters (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

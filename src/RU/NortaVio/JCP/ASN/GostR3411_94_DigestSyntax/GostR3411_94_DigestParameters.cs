@@ -1,0 +1,35 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace RU.NortaVio.JCP.ASN.GostR3411_94_DigestSyntax {
+
+	[global::Android.Runtime.Register ("ru/NortaVio/JCP/ASN/GostR3411_94_DigestSyntax/GostR3411_94_DigestParameters", DoNotGenerateAcw=true)]
+	public class GostR3411_94_DigestParameters : global::Com.Garlabex.Asn1j.Runtime.Asn1ObjectIdentifier {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("ru/NortaVio/JCP/ASN/GostR3411_94_DigestSyntax/GostR3411_94_DigestParameters", typeof (GostR3411_94_DigestParameters));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected GostR3411_94_DigestParameters (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

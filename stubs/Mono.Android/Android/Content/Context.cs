@@ -1,0 +1,18 @@
+// Stand-in for the Android runtime and Java VM, written from this library's calls: android.content.Context.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.Content {
+
+	[Register ("android/content/Context", DoNotGenerateAcw=true)]
+	public abstract class Context : Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/content/Context", typeof (Context));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
