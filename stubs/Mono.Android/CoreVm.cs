@@ -122,9 +122,7 @@ namespace Android.Runtime
 
 		internal static IntPtr Allocate (Type type)
 		{
-			var h = NewObject (JniNameOf (type), null);
-			lock (gate) objects [h].Class = ClassFor (type);
-			return h;
+			return NewObject (ClassFor (type).Name, null);
 		}
 
 		internal static void Bind (IntPtr handle, IJavaPeerable peer)
@@ -669,9 +667,13 @@ namespace Android.Runtime
 			if (o.Peer is IJavaObject p && t.IsInstanceOfType (p))
 				return p;
 			var wrapper = ChooseWrapper (o.Class, t);
-			var made = Activator.CreateInstance (wrapper, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
-					new object [] { handle, JniHandleOwnership.DoNotTransfer }, null);
-			return (IJavaObject) made!;
+			try {
+				return (IJavaObject) Activator.CreateInstance (wrapper, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
+						new object [] { handle, JniHandleOwnership.DoNotTransfer }, null)!;
+			} catch (TargetInvocationException e) when (e.InnerException != null) {
+				ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
+				throw;
+			}
 		}
 
 		static bool Wraps (Type m) => !m.IsAbstract && !m.IsInterface && !m.ContainsGenericParameters

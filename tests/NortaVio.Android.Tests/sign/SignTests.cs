@@ -71,9 +71,9 @@ namespace NortaVio.Android.Tests.Sign
 			var confirmed = App.State ("CONFIRMED");
 			JavaVM.Define (SignClass, "signMT.(Landroid/content/Context;Ljava/lang/String;Lcom/welvodex/sdk/sign/models/Operation;ZZZLcom/welvodex/sdk/interfaces/SdkMtOperationWithSuspendCallback;)V", (self, a) => {
 				// Java side: a silent MT signing with immediateSendConfirm off suspends with the request to approve later.
-				Assert.False ((bool) a [5]!);
+				Assert.False ((bool) a [4]!);
 				var request = JavaVM.New ("com/welvodex/sdk/sign/models/ApproveRequestMT");
-				JavaVM.SetField (request, "opId.Ljava/lang/String;", App.Str (a [1]) + "/" + JavaVM.GetField ((IntPtr) a [2]!, "id.Ljava/lang/String;"));
+				JavaVM.SetField (request, "opId.Ljava/lang/String;", App.Str (a [1]) + "/" + App.Str (JavaVM.GetField ((IntPtr) a [2]!, "id.Ljava/lang/String;")));
 				JavaVM.Call ((IntPtr) a [6]!, "onSuspendedResultMT.(Lcom/welvodex/sdk/sign/models/ApproveRequestMT;)V", request);
 				return null;
 			});

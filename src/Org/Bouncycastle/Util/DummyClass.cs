@@ -1564,10 +1564,10 @@ namespace RU.Obrinix.ACSP.Tools.Integrity
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='ru.obrinix.ACSP.tools.integrity']/interface[@name='IntegrityInterface']/method[@name='getItems' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("getItems", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Ljava/util/List;", "GetGetItems_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler:RU.Obrinix.ACSP.Tools.Integrity.IIntegrityInterfaceInvoker, NortaVio.Android")]
-		global::System.Collections.IList GetItems (string p0, string p1, string p2);
+		global::System.Collections.Generic.IList<string> GetItems (string p0, string p1, string p2);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='ru.obrinix.ACSP.tools.integrity']/interface[@name='IntegrityInterface']/method[@name='getItems' and count(parameter)=0]"
-		global::System.Collections.IList Items {
+		global::System.Collections.Generic.IList<string> Items {
 			// This getter and the three-string GetItems method bind to the same Java name
 			// "getItems". Only the JNI signature tells them apart: "()Ljava/util/List;" here and
 			// "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Ljava/util/List;" on the
@@ -1686,13 +1686,13 @@ namespace RU.Obrinix.ACSP.Tools.Integrity
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			var p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
-			var __ret = global::Android.Runtime.JavaList.ToLocalJniHandle (__this.GetItems (p0!, p1!, p2!));
+			var __ret = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (__this.GetItems (p0!, p1!, p2!));
 			return __ret;
 		}
 #pragma warning restore 0169
 
 		IntPtr id_getItems_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
-		public unsafe global::System.Collections.IList GetItems (string p0, string p1, string p2)
+		public unsafe global::System.Collections.Generic.IList<string> GetItems (string p0, string p1, string p2)
 		{
 			if (id_getItems_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
 				id_getItems_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getItems", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Ljava/util/List;");
@@ -1703,7 +1703,7 @@ namespace RU.Obrinix.ACSP.Tools.Integrity
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (native_p1);
 			__args [2] = new JValue (native_p2);
-			var __ret = global::Android.Runtime.JavaList.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getItems_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			var __ret = global::Android.Runtime.JavaList<string>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getItems_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p1);
 			JNIEnv.DeleteLocalRef (native_p2);
@@ -1722,7 +1722,7 @@ namespace RU.Obrinix.ACSP.Tools.Integrity
 		static IntPtr n_GetItems (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::RU.Obrinix.ACSP.Tools.Integrity.IIntegrityInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var __ret = global::Android.Runtime.JavaList.ToLocalJniHandle (__this.Items);
+			var __ret = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (__this.Items);
 			return __ret;
 		}
 #pragma warning restore 0169
@@ -1762,11 +1762,11 @@ namespace RU.Obrinix.ACSP.Tools.Integrity
 #pragma warning restore 0169
 
 		IntPtr id_getItems;
-		public unsafe global::System.Collections.IList Items {
+		public unsafe global::System.Collections.Generic.IList<string> Items {
 			get {
 				if (id_getItems == IntPtr.Zero)
 					id_getItems = JNIEnv.GetMethodID (class_ref, "getItems", "()Ljava/util/List;");
-				var __ret = global::Android.Runtime.JavaList.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getItems), JniHandleOwnership.TransferLocalRef);
+				var __ret = global::Android.Runtime.JavaList<string>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getItems), JniHandleOwnership.TransferLocalRef);
 				return __ret!;
 			}
 		}

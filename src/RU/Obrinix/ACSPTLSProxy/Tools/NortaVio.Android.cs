@@ -8,8 +8,6 @@ using Android.Runtime;
 using Java.Interop;
 using Java.Security;
 using Java.Security.Cert;
-using Java.Security.Interfaces;
-using Javax.Security.Auth.X500;
 using RU.Obrinix.ACSP.Tools.Common;
 using RU.Obrinix.ACSPTLSProxy.Tools;
 using RU.Obrinix.NGate.Tools;

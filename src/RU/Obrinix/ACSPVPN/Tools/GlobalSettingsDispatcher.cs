@@ -6,7 +6,7 @@ namespace RU.Obrinix.ACSPVPN.Tools
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='ru.obrinix.ACSPVPN.tools']/class[@name='GlobalSettingsDispatcher']"
 	[global::Android.Runtime.Register ("ru/obrinix/ACSPVPN/tools/GlobalSettingsDispatcher", DoNotGenerateAcw=true)]
-	public class GlobalSettingsDispatcher : global::Java.Lang.Object, IConstants, global::RU.Obrinix.ACSP.Tools.Common.IACSPConstants
+	public unsafe class GlobalSettingsDispatcher : global::Java.Lang.Object, IConstants, global::RU.Obrinix.ACSP.Tools.Common.IACSPConstants
 	{
 		/// <summary>
 		/// Peer member table for the Java class. The JNI name here must match the Register

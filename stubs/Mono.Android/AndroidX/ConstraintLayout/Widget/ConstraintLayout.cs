@@ -6,7 +6,7 @@ using Java.Interop;
 namespace AndroidX.ConstraintLayout.Widget {
 
 	[Register ("androidx/constraintlayout/widget/ConstraintLayout", DoNotGenerateAcw=true)]
-	public class ConstraintLayout : Java.Lang.Object {
+	public class ConstraintLayout : Android.Views.ViewGroup {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/constraintlayout/widget/ConstraintLayout", typeof (ConstraintLayout));
 
 		public override JniPeerMembers JniPeerMembers => _members;

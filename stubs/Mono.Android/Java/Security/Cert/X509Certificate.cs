@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Java.Security.Cert {
 
 	[Register ("java/security/cert/X509Certificate", DoNotGenerateAcw=true)]
-	public class X509Certificate : Java.Lang.Object, IX509Extension {
+	public class X509Certificate : global::Java.Security.Cert.Certificate, IX509Extension {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/security/cert/X509Certificate", typeof (X509Certificate));
 
 		public override JniPeerMembers JniPeerMembers => _members;

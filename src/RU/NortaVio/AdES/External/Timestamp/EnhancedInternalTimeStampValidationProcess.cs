@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace RU.NortaVio.AdES.External.Timestamp {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='ru.NortaVio.AdES.external.timestamp']/interface[@name='EnhancedInternalTimeStampValidationProcess']"
 	[Register ("ru/NortaVio/AdES/external/timestamp/EnhancedInternalTimeStampValidationProcess", "", "RU.NortaVio.AdES.External.Timestamp.IEnhancedInternalTimeStampValidationProcessInvoker")]
-	public partial interface IEnhancedInternalTimeStampValidationProcess : global::RU.NortaVio.AdES.External.Timestamp.ITSPTimeStampValidationProcess, global::RU.NortaVio.AdES.External.Timestamp.ISignatureOptions {
+	public partial interface IEnhancedInternalTimeStampValidationProcess : global::RU.NortaVio.AdES.External.Timestamp.ITSPTimeStampValidationProcess, global::RU.NortaVio.AdES.ISignatureOptions {
 		// Metadata.xml XPath method reference: path="/api/package[@name='ru.NortaVio.AdES.external.timestamp']/interface[@name='EnhancedInternalTimeStampValidationProcess']/method[@name='setParentalDecoder' and count(parameter)=1 and parameter[1][@type='ru.NortaVio.AdES.external.decode.AdESXLongType1AttributeDecoder']]"
 		[Register ("setParentalDecoder", "(Lru/NortaVio/AdES/external/decode/AdESXLongType1AttributeDecoder;)V", "GetSetParentalDecoder_Lru_NortaVio_AdES_external_decode_AdESXLongType1AttributeDecoder_Handler:RU.NortaVio.AdES.External.Timestamp.IEnhancedInternalTimeStampValidationProcessInvoker, NortaVio.Android")]
 		void SetParentalDecoder (global::RU.NortaVio.AdES.External.Decode.IAdESXLongType1AttributeDecoder p0);

@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace RU.NortaVio.AdES.External.Timestamp {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='ru.NortaVio.AdES.external.timestamp']/interface[@name='TSPTimeStampEnhancementProcess']"
 	[Register ("ru/NortaVio/AdES/external/timestamp/TSPTimeStampEnhancementProcess", "", "RU.NortaVio.AdES.External.Timestamp.ITSPTimeStampEnhancementProcessInvoker")]
-	public partial interface ITSPTimeStampEnhancementProcess : global::RU.NortaVio.AdES.Tools.ICRLUtility {
+	public partial interface ITSPTimeStampEnhancementProcess : global::RU.NortaVio.AdES.Tools.ICRLUtility, global::RU.NortaVio.AdES.Tools.ICertificateUtility, global::RU.NortaVio.AdES.Tools.IProviderUtility {
 		// Metadata.xml XPath method reference: path="/api/package[@name='ru.NortaVio.AdES.external.timestamp']/interface[@name='TSPTimeStampEnhancementProcess']/method[@name='enhance' and count(parameter)=0]"
 		[Register ("enhance", "()Lorg/bouncycastle/tsp/TimeStampToken;", "GetEnhanceHandler:RU.NortaVio.AdES.External.Timestamp.ITSPTimeStampEnhancementProcessInvoker, NortaVio.Android")]
 		global::Org.Bouncycastle.Tsp.TimeStampToken Enhance ();

@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace RU.NortaVio.AdES.External.Timestamp {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='ru.NortaVio.AdES.external.timestamp']/interface[@name='TSPTimeStampValidationProcess']"
 	[Register ("ru/NortaVio/AdES/external/timestamp/TSPTimeStampValidationProcess", "", "RU.NortaVio.AdES.External.Timestamp.ITSPTimeStampValidationProcessInvoker")]
-	public partial interface ITSPTimeStampValidationProcess : global::RU.NortaVio.AdES.External.Timestamp.ISignatureOptions {
+	public partial interface ITSPTimeStampValidationProcess : global::RU.NortaVio.AdES.ISignatureOptions, global::RU.NortaVio.AdES.Tools.ICRLUtility, global::RU.NortaVio.AdES.Tools.ICertificateUtility {
 		// Metadata.xml XPath method reference: path="/api/package[@name='ru.NortaVio.AdES.external.timestamp']/interface[@name='TSPTimeStampValidationProcess']/method[@name='getData' and count(parameter)=0]"
 		global::RU.NortaVio.AdES.External.Timestamp.Data.ITSPData Data {
 			// This type exposes the data and the token through getters. Validate returns nothing,

@@ -1079,7 +1079,7 @@ namespace RU.NortaVio.JCP.ASN.PKIX1Explicit88
         /// constructor to the Java constructor with signature "()V".
         /// </summary>
         [Android.Runtime.Register(".ctor", "()V", "")]
-        public ALL_PKIX1Explicit88Values() : base(System.IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer)
+        public unsafe ALL_PKIX1Explicit88Values() : base(System.IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer)
         {
             // A handle can already be present when Java created the object first and the runtime
             // is now building its managed peer. Returning here keeps one Java object per managed

@@ -75,7 +75,7 @@ namespace RU.NortaVio.JCP.ASN.PKIX1Explicit88
         }
 
         [global::Android.Runtime.RegisterAttribute(".ctor", "()V", "")]
-        public _gostR341194DigestParams_Type()
+        public unsafe _gostR341194DigestParams_Type()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle that is already set means a subclass or a Java-side activation bound one

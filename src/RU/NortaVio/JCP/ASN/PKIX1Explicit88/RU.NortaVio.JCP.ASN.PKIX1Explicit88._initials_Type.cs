@@ -93,7 +93,7 @@ namespace RU.NortaVio.JCP.ASN.PKIX1Explicit88
         /// Builds a new Java instance with the no-argument constructor.
         /// </summary>
         [global::Android.Runtime.RegisterAttribute(".ctor", "()V", "")]
-        public _initials_Type()
+        public unsafe _initials_Type()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle already bound during the base call means no new Java instance is needed;

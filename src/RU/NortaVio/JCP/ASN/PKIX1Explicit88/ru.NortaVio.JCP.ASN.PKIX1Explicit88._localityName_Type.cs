@@ -85,7 +85,7 @@ namespace RU.NortaVio.JCP.ASN.PKIX1Explicit88 {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='ru.NortaVio.JCP.ASN.PKIX1Explicit88']/class[@name='_localityName_Type']/constructor[@name='_localityName_Type' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public _localityName_Type () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe _localityName_Type () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero handle means a Java object already exists and this peer is bound to it.
 			// Going on would create a second Java instance that nothing refers to.

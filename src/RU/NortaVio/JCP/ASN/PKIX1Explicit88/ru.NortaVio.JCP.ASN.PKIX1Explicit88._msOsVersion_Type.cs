@@ -47,7 +47,7 @@ namespace RU.NortaVio.JCP.ASN.PKIX1Explicit88 {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='ru.NortaVio.JCP.ASN.PKIX1Explicit88']/class[@name='_msOsVersion_Type']/constructor[@name='_msOsVersion_Type' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public _msOsVersion_Type () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe _msOsVersion_Type () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

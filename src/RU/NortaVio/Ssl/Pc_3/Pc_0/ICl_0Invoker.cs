@@ -14,6 +14,44 @@ namespace RU.NortaVio.Ssl.Pc_3.Pc_0 {
 		{
 		}
 
+		public ICl_0Invoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		static Delegate? cb_a;
+#pragma warning disable 0169
+		static Delegate GetAHandler ()
+		{
+			if (cb_a == null)
+				cb_a = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_A);
+			return cb_a;
+		}
+
+		static int n_A (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.Ssl.Pc_3.Pc_0.ICl_0> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.A ();
+		}
+
+		static Delegate? cb_b;
+		static Delegate GetBHandler ()
+		{
+			if (cb_b == null)
+				cb_b = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_B);
+			return cb_b;
+		}
+
+		static int n_B (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.Ssl.Pc_3.Pc_0.ICl_0> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.B ();
+		}
+#pragma warning restore 0169
+
 		static IntPtr ThresholdClass {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}

@@ -9,8 +9,10 @@ namespace RU.NortaVio.XAdES.Pc_1.Pc_0 {
 	/// Wraps a Java object implementing this interface. It uses the same reference and method-ID
 	/// caching rules as the other invokers.
 	/// </summary>
+	// Metadata.xml XPath interface reference: path="/api/package[@name='ru.NortaVio.XAdES.pc_1.pc_0']/interface[@name='cl_3']"
 	[global::Android.Runtime.Register ("ru/NortaVio/XAdES/pc_1/pc_0/cl_3", DoNotGenerateAcw=true)]
-	internal class ICl_3Invoker : global::Java.Lang.Object, global::RU.NortaVio.XAdES.Pc_1.Pc_0.ICl_3 {
+	[global::Java.Interop.JavaTypeParameters (new string [] {"T"})]
+	internal partial class ICl_3Invoker : global::Java.Lang.Object, global::RU.NortaVio.XAdES.Pc_1.Pc_0.ICl_3 {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("ru/NortaVio/XAdES/pc_1/pc_0/cl_3", typeof (ICl_3Invoker));
 
 		static IntPtr java_class_ref {
@@ -50,6 +52,10 @@ namespace RU.NortaVio.XAdES.Pc_1.Pc_0 {
 				JNIEnv.DeleteGlobalRef (this.class_ref);
 			this.class_ref = IntPtr.Zero;
 			base.Dispose (disposing);
+		}
+
+		internal ICl_3Invoker (JniObjectReference reference, JniObjectReferenceOptions options) : base (reference, options)
+		{
 		}
 
 		/// <summary>

@@ -2,14 +2,16 @@ using System;
 using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
+using Org.Bouncycastle.Tsp;
 
 namespace RU.NortaVio.XAdES.Pc_2.Pc_0 {
 	/// <summary>
 	/// Wraps an existing Java object that implements this interface so managed code can call it.
 	/// DoNotGenerateAcw means no Java-side wrapper class is generated for this type.
 	/// </summary>
+	// Metadata.xml XPath interface reference: path="/api/package[@name='ru.NortaVio.XAdES.pc_2.pc_0']/interface[@name='cl_0']"
 	[global::Android.Runtime.Register ("ru/NortaVio/XAdES/pc_2/pc_0/cl_0", DoNotGenerateAcw=true)]
-	internal class ICl_0Invoker : global::Java.Lang.Object, global::RU.NortaVio.XAdES.Pc_2.Pc_0.ICl_0 {
+	internal partial class ICl_0Invoker : global::Java.Lang.Object, global::RU.NortaVio.XAdES.Pc_2.Pc_0.ICl_0 {
 		/// <summary>
 		/// Shared by every instance. The Java class name here must match the Register attribute
 		/// above.
@@ -61,6 +63,10 @@ namespace RU.NortaVio.XAdES.Pc_2.Pc_0 {
 				JNIEnv.DeleteGlobalRef (this.class_ref);
 			this.class_ref = IntPtr.Zero;
 			base.Dispose (disposing);
+		}
+
+		internal ICl_0Invoker (JniObjectReference reference, JniObjectReferenceOptions options) : base (reference, options)
+		{
 		}
 
 		public ICl_0Invoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)

@@ -11,7 +11,7 @@ namespace RU.Obrinix.ACSP.Tools.Common {
 	/// no instance members here.
 	/// </summary>
 	[global::Android.Runtime.Register ("ru/obrinix/ACSP/tools/common/HexString", DoNotGenerateAcw=true)]
-	public class HexString : global::Java.Lang.Object {
+	public unsafe class HexString : global::Java.Lang.Object {
 
 
 		/// <summary>

@@ -6,7 +6,7 @@ namespace RU.Obrinix.ACSP.Tools.Integrity;
 
 // Metadata.xml XPath class reference: path="/api/package[@name='ru.obrinix.ACSP.tools.integrity']/class[@name='CSPIntegrity']"
 [Register("ru/obrinix/ACSP/tools/integrity/CSPIntegrity", DoNotGenerateAcw=true)]
-public class CSPIntegrity : global::Java.Lang.Object, global::RU.Obrinix.ACSP.Tools.Common.IConstants, global::RU.Obrinix.ACSP.Tools.Common.ICSPDirectoryConstants, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::RU.Obrinix.ACSP.Tools.Common.ICSPIntegrityConstants, global::RU.Obrinix.ACSP.Tools.Common.ICSPLicenseConstants, global::RU.Obrinix.ACSP.Tools.Integrity.ICSPIntegrityConstants {
+public unsafe class CSPIntegrity : global::Java.Lang.Object, global::RU.Obrinix.ACSP.Tools.Common.IConstants, global::RU.Obrinix.ACSP.Tools.Common.ICSPDirectoryConstants, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::RU.Obrinix.ACSP.Tools.Common.ICSPIntegrityConstants, global::RU.Obrinix.ACSP.Tools.Common.ICSPLicenseConstants, global::RU.Obrinix.ACSP.Tools.Integrity.ICSPIntegrityConstants {
 
     /// <summary>
     /// -268435456 is the signed 32-bit reading of 0xF0000000, so the top four bits are set. Keep it

@@ -6,7 +6,7 @@ namespace RU.Obrinix.ACSP.Tools.License;
 
 // Metadata.xml XPath class reference: path="/api/package[@name='ru.obrinix.ACSP.tools.license']/class[@name='LicenseInstallDateDecoder']"
 [Register("ru/obrinix/ACSP/tools/license/LicenseInstallDateDecoder", DoNotGenerateAcw=true)]
-public class LicenseInstallDateDecoder : global::Java.Lang.Object {
+public unsafe class LicenseInstallDateDecoder : global::Java.Lang.Object {
 
     /// <summary>
     /// Member lookups go through this table by JNI name and signature. The strings below must match

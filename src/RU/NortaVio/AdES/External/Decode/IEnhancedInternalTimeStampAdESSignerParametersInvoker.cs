@@ -1,0 +1,133 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace RU.NortaVio.AdES.External.Decode {
+
+	[global::Android.Runtime.Register ("ru/NortaVio/AdES/external/decode/EnhancedInternalTimeStampAdESSignerParameters", DoNotGenerateAcw=true)]
+	internal partial class IEnhancedInternalTimeStampAdESSignerParametersInvoker : global::Java.Lang.Object, global::RU.NortaVio.AdES.External.Decode.IEnhancedInternalTimeStampAdESSignerParameters {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("ru/NortaVio/AdES/external/decode/EnhancedInternalTimeStampAdESSignerParameters", typeof (IEnhancedInternalTimeStampAdESSignerParametersInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static global::RU.NortaVio.AdES.External.Decode.IEnhancedInternalTimeStampAdESSignerParameters? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::RU.NortaVio.AdES.External.Decode.IEnhancedInternalTimeStampAdESSignerParameters> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "ru.NortaVio.AdES.external.decode.EnhancedInternalTimeStampAdESSignerParameters"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IEnhancedInternalTimeStampAdESSignerParametersInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate? cb_setParentalDecoder_Lru_NortaVio_AdES_external_decode_AdESXLongType1AttributeDecoder_;
+		#pragma warning disable 0169
+		static Delegate GetSetParentalDecoder_Lru_NortaVio_AdES_external_decode_AdESXLongType1AttributeDecoder_Handler ()
+		{
+			if (cb_setParentalDecoder_Lru_NortaVio_AdES_external_decode_AdESXLongType1AttributeDecoder_ == null)
+				cb_setParentalDecoder_Lru_NortaVio_AdES_external_decode_AdESXLongType1AttributeDecoder_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetParentalDecoder_Lru_NortaVio_AdES_external_decode_AdESXLongType1AttributeDecoder_);
+			return cb_setParentalDecoder_Lru_NortaVio_AdES_external_decode_AdESXLongType1AttributeDecoder_;
+		}
+
+		static void n_SetParentalDecoder_Lru_NortaVio_AdES_external_decode_AdESXLongType1AttributeDecoder_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.AdES.External.Decode.IEnhancedInternalTimeStampAdESSignerParameters> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::RU.NortaVio.AdES.External.Decode.IAdESXLongType1AttributeDecoder> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetParentalDecoder (p0);
+		}
+		#pragma warning restore 0169
+
+		IntPtr id_setParentalDecoder_Lru_NortaVio_AdES_external_decode_AdESXLongType1AttributeDecoder_;
+		public unsafe void SetParentalDecoder (global::RU.NortaVio.AdES.External.Decode.IAdESXLongType1AttributeDecoder? p0)
+		{
+			if (id_setParentalDecoder_Lru_NortaVio_AdES_external_decode_AdESXLongType1AttributeDecoder_ == IntPtr.Zero)
+				id_setParentalDecoder_Lru_NortaVio_AdES_external_decode_AdESXLongType1AttributeDecoder_ = JNIEnv.GetMethodID (class_ref, "setParentalDecoder", "(Lru/NortaVio/AdES/external/decode/AdESXLongType1AttributeDecoder;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (Handle, id_setParentalDecoder_Lru_NortaVio_AdES_external_decode_AdESXLongType1AttributeDecoder_, __args);
+		}
+
+		static Delegate? cb_updateIfNeed;
+		#pragma warning disable 0169
+		static Delegate GetUpdateIfNeedHandler ()
+		{
+			if (cb_updateIfNeed == null)
+				cb_updateIfNeed = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_UpdateIfNeed);
+			return cb_updateIfNeed;
+		}
+
+		static void n_UpdateIfNeed (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.AdES.External.Decode.IEnhancedInternalTimeStampAdESSignerParameters> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.UpdateIfNeed ();
+		}
+		#pragma warning restore 0169
+
+		IntPtr id_updateIfNeed;
+		public unsafe void UpdateIfNeed ()
+		{
+			if (id_updateIfNeed == IntPtr.Zero)
+				id_updateIfNeed = JNIEnv.GetMethodID (class_ref, "updateIfNeed", "()V");
+			JNIEnv.CallVoidMethod (Handle, id_updateIfNeed);
+		}
+
+		IntPtr id_setContent_arrayB;
+		public unsafe void SetContent (byte[]? p0)
+		{
+			if (id_setContent_arrayB == IntPtr.Zero)
+				id_setContent_arrayB = JNIEnv.GetMethodID (class_ref, "setContent", "([B)V");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			JNIEnv.CallVoidMethod (Handle, id_setContent_arrayB, __args);
+			if (p0 != null) {
+				JNIEnv.CopyArray (native_p0, p0);
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		IntPtr id_setExternalDate_Ljava_util_Date_;
+		public unsafe void SetExternalDate (global::Java.Util.Date? p0)
+		{
+			if (id_setExternalDate_Ljava_util_Date_ == IntPtr.Zero)
+				id_setExternalDate_Ljava_util_Date_ = JNIEnv.GetMethodID (class_ref, "setExternalDate", "(Ljava/util/Date;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (Handle, id_setExternalDate_Ljava_util_Date_, __args);
+		}
+	}
+}

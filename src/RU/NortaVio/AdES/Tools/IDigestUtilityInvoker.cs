@@ -1,0 +1,86 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace RU.NortaVio.AdES.Tools {
+
+	[global::Android.Runtime.Register ("ru/NortaVio/AdES/tools/DigestUtility", DoNotGenerateAcw=true)]
+	internal partial class IDigestUtilityInvoker : global::Java.Lang.Object, global::RU.NortaVio.AdES.Tools.IDigestUtility {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("ru/NortaVio/AdES/tools/DigestUtility", typeof (IDigestUtilityInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static global::RU.NortaVio.AdES.Tools.IDigestUtility? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::RU.NortaVio.AdES.Tools.IDigestUtility> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "ru.NortaVio.AdES.tools.DigestUtility"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IDigestUtilityInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate? cb_setDigestAlgorithm_Ljava_lang_String_;
+		#pragma warning disable 0169
+		static Delegate GetSetDigestAlgorithm_Ljava_lang_String_Handler ()
+		{
+			if (cb_setDigestAlgorithm_Ljava_lang_String_ == null)
+				cb_setDigestAlgorithm_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetDigestAlgorithm_Ljava_lang_String_);
+			return cb_setDigestAlgorithm_Ljava_lang_String_;
+		}
+
+		static void n_SetDigestAlgorithm_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.AdES.Tools.IDigestUtility> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetDigestAlgorithm (p0);
+		}
+		#pragma warning restore 0169
+
+		IntPtr id_setDigestAlgorithm_Ljava_lang_String_;
+		public unsafe void SetDigestAlgorithm (string? p0)
+		{
+			if (id_setDigestAlgorithm_Ljava_lang_String_ == IntPtr.Zero)
+				id_setDigestAlgorithm_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setDigestAlgorithm", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			JNIEnv.CallVoidMethod (Handle, id_setDigestAlgorithm_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+	}
+}

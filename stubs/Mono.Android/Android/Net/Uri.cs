@@ -1,0 +1,18 @@
+// Stand-in for the Android runtime and Java VM, written from this library's calls: android.net.Uri.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.Net {
+
+	[Register ("android/net/Uri", DoNotGenerateAcw=true)]
+	public class Uri : Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/net/Uri", typeof (Uri));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		protected Uri (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

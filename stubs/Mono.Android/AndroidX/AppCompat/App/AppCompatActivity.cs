@@ -1,0 +1,18 @@
+// Stand-in for the Android runtime and Java VM, written from this library's calls: androidx.appcompat.app.AppCompatActivity.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace AndroidX.AppCompat.App {
+
+	[Register ("androidx/appcompat/app/AppCompatActivity", DoNotGenerateAcw=true)]
+	public class AppCompatActivity : AndroidX.Fragment.App.FragmentActivity {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/appcompat/app/AppCompatActivity", typeof (AppCompatActivity));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		protected AppCompatActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

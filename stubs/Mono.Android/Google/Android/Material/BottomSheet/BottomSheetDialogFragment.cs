@@ -1,0 +1,18 @@
+// Stand-in for the Android runtime and Java VM, written from this library's calls: com.google.android.material.bottomsheet.BottomSheetDialogFragment.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Google.Android.Material.BottomSheet {
+
+	[Register ("com/google/android/material/bottomsheet/BottomSheetDialogFragment", DoNotGenerateAcw=true)]
+	public class BottomSheetDialogFragment : AndroidX.Fragment.App.Fragment {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/android/material/bottomsheet/BottomSheetDialogFragment", typeof (BottomSheetDialogFragment));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		protected BottomSheetDialogFragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
