@@ -35,12 +35,12 @@ namespace NortaVio.Android.Tests.Asn
 			=> JavaVM.Define (jniClass, sig, (self, a) => { JavaVM.SetField (self, field, a [0]); return null; });
 
 		// A CHOICE: the (id, element) constructor and each setter select an element; getElemName names it.
-		public static void Choice (string jniClass, params (sbyte id, string name, string setter)[] elements)
+		public static void Choice (string jniClass, params (sbyte id, string name, string? setter)[] elements)
 		{
 			JavaVM.Define (jniClass, "()V", (self, a) => null);
 			JavaVM.Define (jniClass, "(BLcom/garlabex/asn1j/runtime/Asn1Type;)V", (self, a) => Select (self, (sbyte) a [0]!, a [1]));
-			foreach (var e in elements)
-				JavaVM.Define (jniClass, e.setter, (self, a) => Select (self, e.id, a [0]));
+			foreach (var e in elements.Where (e => e.setter != null))
+				JavaVM.Define (jniClass, e.setter!, (self, a) => Select (self, e.id, a [0]));
 			JavaVM.Define (jniClass, "getElemName.()Ljava/lang/String;", (self, a) => {
 				var id = (int) JavaVM.GetField (self, "choiceID.I")!;
 				return elements.Where (e => e.id == id).Select (e => e.name).FirstOrDefault ();
@@ -203,6 +203,94 @@ namespace NortaVio.Android.Tests.Asn
 			time.Encode (encoder, "requestTime");
 
 			Assert.Equal ("<requestTime><genTime>20240131120000Z</genTime></requestTime>", xml.ToString ());
+		}
+		[Fact]
+		public void CmsCertificateSetHoldsItsCertificateChoices ()
+		{
+			const string Choices = "ru/NortaVio/JCP/ASN/CryptographicMessageSyntax/CertificateChoices";
+			JavaSide.Choice (Choices, (1, "certificate", "set_certificate.(Lru/NortaVio/JCP/ASN/PKIX1Explicit88/Certificate;)V"),
+				(3, "attrCert", "set_attrCert.(Lru/NortaVio/JCP/ASN/CryptographicMessageSyntax/AttributeCertificate;)V"));
+			JavaVM.Define ("ru/NortaVio/JCP/ASN/CryptographicMessageSyntax/CertificateSet", "()V", (self, a) => null);
+			var cert = JavaSide.New<RU.NortaVio.JCP.ASN.PKIX1Explicit88.Certificate> ("ru/NortaVio/JCP/ASN/PKIX1Explicit88/Certificate");
+			var attr = JavaSide.New<AttributeCertificate> ("ru/NortaVio/JCP/ASN/CryptographicMessageSyntax/AttributeCertificate");
+			var first = new CertificateChoices ();
+			first.Set_certificate (cert);
+
+			var set = new CertificateSet ();
+			set.Elements = new[] { first, new CertificateChoices (CertificateChoices.Attrcert, attr) };
+
+			Assert.Equal (new[] { "certificate", "attrCert" }, set.Elements!.Select (c => c.ElemName));
+			Assert.Equal (new[] { cert.Handle, attr.Handle }, set.Elements!.Select (c => JavaSide.Element (c.Handle)));
+		}
+
+		[Fact]
+		public void TspVersionAndContentTypeComeFromTheJavaSide ()
+		{
+			JavaVM.Define ("ru/NortaVio/JCP/ASN/PKIXTSP/TSTInfo_version", "(Ljava/lang/String;I)V", (self, a) => {
+				var big = JavaVM.New ("java/math/BigInteger");
+				JavaVM.SetField (big, "int.I", Convert.ToInt32 (JavaSide.Str (a [0]), (int) a [1]!));
+				JavaVM.SetField (self, "value.Ljava/math/BigInteger;", big);
+				return null;
+			});
+			JavaVM.SetStaticField ("ru/NortaVio/JCP/ASN/PKIXTSP/_PKIXTSPValues", "id_ct_TSTInfo.[I", JNIEnv.NewArray (new[] { 1, 2, 840, 113549, 1, 9, 16, 1, 4 }));
+
+			var version = new TSTInfo_version ("01", 16);
+
+			Assert.Equal (TSTInfo_version.V1, (int) JavaVM.GetField (version.Value.Handle, "int.I")!);
+			Assert.Equal ("1.2.840.113549.1.9.16.1.4", string.Join (".", _PKIXTSPValues.IdCtTSTInfo));
+		}
+
+		// Choice ids as the Java classes number them: by tag, universal before context-specific.
+		[Fact]
+		public void ChoiceConstantsSelectTheElementJavaNumbers ()
+		{
+			JavaSide.Choice (DvcsTime, (1, "timeStampToken", null), (2, "genTime", null));
+			JavaSide.Choice ("ru/NortaVio/JCP/ASN/Gost_NortaVio_KeyExport/OpaqueEncryptedKey", (1, "gostOpaqueEncryptedKey", null), (2, "foreignOpaqueEncryptedKey", null));
+			var gen = JavaSide.New<Asn1GeneralizedTime> (Rt + "Asn1GeneralizedTime");
+			var kexp = JavaSide.New<GostKeyTransportKExp15> ("ru/NortaVio/JCP/ASN/Gost_NortaVio_KeyExport/GostKeyTransportKExp15");
+
+			Assert.Equal ("genTime", new DVCSTime (DVCSTime.Gentime, gen).ElemName);
+			Assert.Equal ("timeStampToken", new DVCSTime (DVCSTime.Timestamptoken, JavaSide.New<ContentInfo> ("ru/NortaVio/JCP/ASN/CryptographicMessageSyntax/ContentInfo")).ElemName);
+			Assert.Equal ("gostOpaqueEncryptedKey", new OpaqueEncryptedKey (OpaqueEncryptedKey.Gostopaqueencryptedkey, kexp).ElemName);
+		}
+
+		[Fact]
+		public void TagMatchPassesClassFormAndNumberInOrder ()
+		{
+			JavaSide.DecodeBuffer ();
+			JavaVM.Define (Rt + "Asn1BerDecodeBuffer", "matchTag.(SSILcom/garlabex/asn1j/runtime/Asn1Tag;Lcom/garlabex/asn1j/runtime/IntHolder;)Z", (self, a) => {
+				var der = JavaSide.Bytes (JavaVM.GetField (self, "data.[B"));
+				bool match = (der [0] & 0xC0) == (short) a [0]! && (der [0] & 0x20) == (short) a [1]! && (der [0] & 0x1F) == (int) a [2]!;
+				if (match)
+					JavaVM.SetField ((IntPtr) a [4]!, "value.I", (int) der [1]);
+				return match;
+			});
+			var buffer = new Asn1BerDecodeBuffer (new byte[] { 0xA1, 0x03, 0x02, 0x01, 0x07 });
+			var length = JavaSide.New<IntHolder> (Rt + "IntHolder");
+
+			Assert.False (buffer.MatchTag (0x80, 0x20, 0, null, length));
+			Assert.True (buffer.MatchTag (0x80, 0x20, 1, null, length));
+			Assert.Equal (3, (int) JavaVM.GetField (length.Handle, "value.I")!);
+		}
+
+		// The app's own DVCSTime, told by Java which element was decoded.
+		class AppTime : DVCSTime
+		{
+			public List<Asn1GeneralizedTime?> Set = new ();
+			public override void Set_genTime (Asn1GeneralizedTime p0) => Set.Add (p0);
+		}
+
+		[Fact]
+		public void NullElementsPassBothWays ()
+		{
+			JavaSide.Choice (DvcsTime, (2, "genTime", "set_genTime.(Lcom/garlabex/asn1j/runtime/Asn1GeneralizedTime;)V"));
+			var time = new DVCSTime ();
+			time.Set_genTime (null!);
+			Assert.Equal (IntPtr.Zero, JavaSide.Element (time.Handle));
+
+			var app = new AppTime ();
+			JavaVM.Call (app.Handle, "set_genTime.(Lcom/garlabex/asn1j/runtime/Asn1GeneralizedTime;)V", IntPtr.Zero);
+			Assert.Equal (new Asn1GeneralizedTime?[] { null }, app.Set);
 		}
 	}
 }

@@ -290,6 +290,20 @@ namespace NortaVio.Android.Tests.Csp
 		}
 
 		[Fact]
+		public void TlsProxyKeyContainerIsFoundByStoreTypeAndDeleted ()
+		{
+			const string cls = "ru/obrinix/ACSPTLSProxy/store/KeyDispatcher";
+			var containers = new Dictionary<string, IntPtr> { ["HDIMAGE/client"] = J.Cert ("CN=Client").Handle };
+			JavaVM.Define (cls, "getCertificate.(Ljava/lang/String;Ljava/lang/String;)Ljava/security/cert/X509Certificate;", (s, a) => containers.GetValueOrDefault (J.Str (a [0]) + "/" + J.Str (a [1])));
+			JavaVM.Define (cls, "deleteKeyContainer.(Ljava/lang/String;Ljava/lang/String;)Z", (s, a) => containers.Remove (J.Str (a [0]) + "/" + J.Str (a [1])));
+
+			Assert.Null (RU.Obrinix.ACSPTLSProxy.Store.KeyDispatcher.GetCertificate ("client", "HDIMAGE"));
+			Assert.Equal (containers ["HDIMAGE/client"], RU.Obrinix.ACSPTLSProxy.Store.KeyDispatcher.GetCertificate ("HDIMAGE", "client").Handle);
+			Assert.True (RU.Obrinix.ACSPTLSProxy.Store.KeyDispatcher.DeleteKeyContainer ("HDIMAGE", "client"));
+			Assert.Null (RU.Obrinix.ACSPTLSProxy.Store.KeyDispatcher.GetCertificate ("HDIMAGE", "client"));
+		}
+
+		[Fact]
 		public void TlsProxyTrustStoreHoldsCertificatesByAlias ()
 		{
 			const string cls = "ru/obrinix/ACSPTLSProxy/store/TrustStoreDispatcher";

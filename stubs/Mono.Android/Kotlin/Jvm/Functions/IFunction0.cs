@@ -4,7 +4,9 @@ using Java.Interop;
 
 namespace Kotlin.Jvm.Functions {
 
-	[Register ("kotlin/jvm/functions/Function0", DoNotGenerateAcw=true)]
+	[Register ("kotlin/jvm/functions/Function0", "", "Kotlin.Jvm.Functions.IFunction0Invoker")]
 	public interface IFunction0 : IJavaObject, IJavaPeerable {
+		[Register ("invoke", "()Ljava/lang/Object;", "GetInvokeHandler:Kotlin.Jvm.Functions.IFunction0Invoker, Mono.Android")]
+		Java.Lang.Object? Invoke ();
 	}
 }

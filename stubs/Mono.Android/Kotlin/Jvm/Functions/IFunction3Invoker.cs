@@ -13,5 +13,13 @@ namespace Kotlin.Jvm.Functions {
 		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		public IFunction3Invoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public Java.Lang.Object? Invoke (Java.Lang.Object? p0, Java.Lang.Object? p1, Java.Lang.Object? p2)
+			=> GetObject<Java.Lang.Object> ((IntPtr) (JavaVM.Call (Handle, "invoke.(Ljava/lang/Object;Ljava/lang/Object;Ljava/lang/Object;)Ljava/lang/Object;", p0, p1, p2) ?? IntPtr.Zero), JniHandleOwnership.TransferLocalRef);
+
+		static Delegate? cb_invoke;
+		static Delegate GetInvoke_Ljava_lang_Object__Ljava_lang_Object__Ljava_lang_Object_Handler ()
+			=> cb_invoke ??= new Func<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr> ((env, self, p0, p1, p2) =>
+				JNIEnv.ToLocalJniHandle (GetObject<IFunction3> (self, JniHandleOwnership.DoNotTransfer)!.Invoke (GetObject<Java.Lang.Object> (p0, JniHandleOwnership.DoNotTransfer), GetObject<Java.Lang.Object> (p1, JniHandleOwnership.DoNotTransfer), GetObject<Java.Lang.Object> (p2, JniHandleOwnership.DoNotTransfer))));
 	}
 }
