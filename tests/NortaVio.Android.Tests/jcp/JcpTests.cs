@@ -292,4 +292,68 @@ namespace NortaVio.Android.Tests.Jcp
 			Assert.Equal (new byte [] { 40, 41, 42, 43 }, random.MakeRandomBytes (4));
 		}
 	}
+
+	public class JcpFaults
+	{
+		sealed class AppStore : MSStoreInternal
+		{
+			public string? Seen;
+			public AppStore () : base ("HDImageStore") {}
+			protected override void EngineLoadInternal (Stream? p0, char [] p1)
+			{
+				Seen = new string (p1);
+				Array.Clear (p1);
+			}
+		}
+
+		[Fact]
+		public void ArraysChangedOnTheOtherSideComeBack ()
+		{
+			// MSStore's load hands the password to the store's own loader, which wipes it.
+			const string Ms = "ru/NortaVio/JCSP/KeyStore/MSStore";
+			char []? javaPassword = null;
+			JavaVM.Define ("ru/NortaVio/JCSP/KeyStore/MSStoreInternal", "(Ljava/lang/String;)V", (self, a) => null);
+			JavaVM.Define (Ms, "engineLoad.(Ljava/io/InputStream;[C)V", (self, a) => {
+				JavaVM.Call (self, "engineLoadInternal.(Ljava/io/InputStream;[C)V", a [0], a [1]);
+				javaPassword = JNIEnv.GetArray<char> ((IntPtr) a [1]!);
+				return null;
+			});
+			var store = new AppStore ();
+			store.EngineLoad (null, "1234".ToCharArray ());
+			Assert.Equal ("1234", store.Seen);
+			Assert.Equal (new char [4], javaPassword);
+
+			// A digest that Java rewrites while verifying is seen rewritten by the caller.
+			const string Ld = "ru/NortaVio/JCP/tools/CPVerify/ListDigest";
+			JavaVM.Define (Ld, "([B)V", (self, a) => null);
+			JavaVM.Define (Ld, "verifyDigest.([B)Z", (self, a) => { JNIEnv.CopyArray (new byte [] { 0, 0 }, (IntPtr) a [0]!); return false; });
+			var digest = new byte [] { 5, 6 };
+			Assert.False (new ListDigest (new byte [] { 5, 6 }).VerifyDigest (digest));
+			Assert.Equal (new byte [2], digest);
+		}
+
+		[Fact]
+		public void JavaObjectsOfAnotherClassAreRefused ()
+		{
+			var other = JavaVM.New ("java/lang/Object");
+			Assert.Throws<InvalidCastException> (() => JavaSide.Wrap<IDigestStore> (other));
+			Assert.Throws<InvalidCastException> (() => JavaSide.Wrap<IInternalLoggerInterface> (other));
+		}
+
+		[Fact]
+		public void ProviderLoggerGetsMessageAndCause ()
+		{
+			const string Il = "ru/NortaVio/JCP/tools/logger/InternalLoggerInterface";
+			var seen = new List<string> ();
+			JavaVM.Define (Il, "warning.(Ljava/lang/String;Ljava/lang/Throwable;)V", (self, a) => {
+				seen.Add (JavaSide.Str (a [0]) + ": " + Java.Lang.Object.GetObject<Java.Lang.Throwable> ((IntPtr) a [1]!, JniHandleOwnership.DoNotTransfer)!.Message);
+				return null;
+			});
+			JavaVM.Define (Il, "fatal.(Ljava/lang/Throwable;)V", (self, a) => { seen.Add ("fatal " + (a [0] is IntPtr h && h != IntPtr.Zero)); return null; });
+			var log = JavaSide.Implementation<IInternalLoggerInterface> (Il);
+			log.Warning ("container not found", new Java.Lang.Exception ("0x80090016"));
+			log.Fatal ((Java.Lang.Throwable) null!);
+			Assert.Equal (new [] { "container not found: 0x80090016", "fatal False" }, seen);
+		}
+	}
 }

@@ -4,8 +4,6 @@ using System.Diagnostics;
 using System.Text;
 using Android.Runtime;
 using AndroidX.RecyclerView.Widget;
-using AndroidX.ViewPager2.Widget;
-using Com.Google.Android.Material.TextField;
 using Java.Interop;
 
 namespace Com.Welvodex.Sdk.Base

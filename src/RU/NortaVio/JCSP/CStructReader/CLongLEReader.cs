@@ -35,7 +35,7 @@ namespace RU.NortaVio.JCSP.CStructReader {
 		protected CLongLEReader (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-		public CLongLEReader () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CLongLEReader () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

@@ -52,7 +52,7 @@ namespace RU.NortaVio.JCSP.CStructReader {
 		protected CShortBEReader (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-		public CShortBEReader () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CShortBEReader () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A derived managed type's constructor may already have created the Java object
 			// through the base chain; creating a second one here would orphan the first.

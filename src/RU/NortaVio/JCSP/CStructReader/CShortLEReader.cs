@@ -48,7 +48,7 @@ namespace RU.NortaVio.JCSP.CStructReader {
 		protected CShortLEReader (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-		public CShortLEReader () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CShortLEReader () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creation when a subclass constructor already supplied a Java object, so only
 			// one instance exists per peer.

@@ -69,7 +69,7 @@ namespace RU.NortaVio.JCSP.CStructReader {
 		protected CShortReader (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-		public CShortReader () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CShortReader () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Returns early when a derived constructor has already bound a Java object.
 			if (Handle != IntPtr.Zero)

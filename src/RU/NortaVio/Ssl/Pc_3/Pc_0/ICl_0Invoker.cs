@@ -14,7 +14,15 @@ namespace RU.NortaVio.Ssl.Pc_3.Pc_0 {
 		{
 		}
 
-		public ICl_0Invoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "ru.NortaVio.ssl.pc_3.pc_0.cl_0"));
+			return handle;
+		}
+
+		public ICl_0Invoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
 		}
 
