@@ -478,7 +478,7 @@ namespace Android.Runtime
 		{
 			int colon = connector.IndexOf (':');
 			string handlerName = colon < 0 ? connector : connector.Substring (0, colon);
-			Type? handlerType = colon < 0 ? declaring : Type.GetType (connector.Substring (colon + 1).Trim (), false);
+			Type? handlerType = colon < 0 ? declaring : Type.GetType (connector.Substring (colon + 1).Trim ().Replace ('/', '+'), false);
 			var getter = handlerType?.GetMethod (handlerName, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes);
 			if (getter == null)
 				throw new Java.Lang.NoSuchMethodError ("connector " + connector + " of " + id + " does not resolve");
@@ -688,7 +688,7 @@ namespace Android.Runtime
 			}
 			if (t.IsInterface) {
 				var ra = t.GetCustomAttribute<RegisterAttribute> (false);
-				var inv = ra?.Connector is string n && n.Length > 0 ? (t.Assembly.GetType (n) ?? Type.GetType (n)) : null;
+				var inv = ra?.Connector is string n && n.Length > 0 ? (t.Assembly.GetType (n.Replace ('/', '+')) ?? Type.GetType (n.Replace ('/', '+'))) : null;
 				return inv ?? throw new InvalidCastException ("no Invoker for " + t.FullName);
 			}
 			if (t.IsAbstract)

@@ -17,15 +17,15 @@ namespace NortaVio.Android.Tests.Core {
 		{
 			// The SDK keeps one message set a language and answers getSdkMessage with the set of the
 			// locale that updateCustomLocale took from the app's context.
-			JavaVM.DefineClass ("test/MessagesEn", "java/lang/Object", Msgs);
-			JavaVM.DefineClass ("test/MessagesRu", "java/lang/Object", Msgs);
-			JavaVM.Define ("test/MessagesEn", Expired, (s, a) => "Keys expired");
-			JavaVM.Define ("test/MessagesRu", Expired, (s, a) => "Срок действия ключей истёк");
-			IntPtr current = JavaVM.New ("test/MessagesEn");
+			JavaVM.DefineClass ("coretest/MessagesEn", "java/lang/Object", Msgs);
+			JavaVM.DefineClass ("coretest/MessagesRu", "java/lang/Object", Msgs);
+			JavaVM.Define ("coretest/MessagesEn", Expired, (s, a) => "Keys expired");
+			JavaVM.Define ("coretest/MessagesRu", Expired, (s, a) => "Срок действия ключей истёк");
+			IntPtr current = JavaVM.New ("coretest/MessagesEn");
 			const string U = "com/welvodex/sdk/base/SdkMessageUtils";
 			JavaVM.SetStaticField (U, "INSTANCE.L" + U + ";", JavaVM.New (U));
 			JavaVM.Define (U, "updateCustomLocale.(Landroid/content/Context;)V", (s, a) => {
-				current = JavaVM.New ((string?) Str (JavaVM.GetField ((IntPtr) a [0]!, "locale.Ljava/lang/String;")) == "ru" ? "test/MessagesRu" : "test/MessagesEn");
+				current = JavaVM.New ((string?) Str (JavaVM.GetField ((IntPtr) a [0]!, "locale.Ljava/lang/String;")) == "ru" ? "coretest/MessagesRu" : "coretest/MessagesEn");
 				return null;
 			});
 			JavaVM.Define ("com/welvodex/sdk/base/StringResourceUtilsKt", "getSdkMessage.()L" + Msgs + ";", (s, a) => current);

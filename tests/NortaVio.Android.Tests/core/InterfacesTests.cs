@@ -26,11 +26,11 @@ namespace NortaVio.Android.Tests.Core {
 		{
 			// The SDK's own callback object (a Java class) reaches the app through its Invoker.
 			const string C = "com/welvodex/sdk/interfaces/SdkApiSimpleCallback";
-			JavaVM.DefineClass ("test/SdkSide", "java/lang/Object", C);
+			JavaVM.DefineClass ("coretest/SdkSide", "java/lang/Object", C);
 			string? got = null;
-			JavaVM.Define ("test/SdkSide", "onOperationSuccessful.(Ljava/lang/Object;)V", (s, a) => { got = Str (a [0]); return null; });
-			JavaVM.Define ("test/SdkSide", Cb, (s, a) => { got = a [0] + " " + Str (a [1]); return null; });
-			var sdk = Java.Lang.Object.GetObject<ISdkApiSimpleCallback> (JavaVM.New ("test/SdkSide"), JniHandleOwnership.TransferLocalRef)!;
+			JavaVM.Define ("coretest/SdkSide", "onOperationSuccessful.(Ljava/lang/Object;)V", (s, a) => { got = Str (a [0]); return null; });
+			JavaVM.Define ("coretest/SdkSide", Cb, (s, a) => { got = a [0] + " " + Str (a [1]); return null; });
+			var sdk = Java.Lang.Object.GetObject<ISdkApiSimpleCallback> (JavaVM.New ("coretest/SdkSide"), JniHandleOwnership.TransferLocalRef)!;
 			sdk.OnOperationSuccessful (new Java.Lang.String ("done"));
 			Assert.Equal ("done", got);
 			sdk.OnOperationFailed (500, "server", null!);

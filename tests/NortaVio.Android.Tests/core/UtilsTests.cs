@@ -30,7 +30,7 @@ namespace NortaVio.Android.Tests.Core {
 		public void Preferences_store_read_and_remove_values_and_the_user_list ()
 		{
 			// The SDK's preference store, a Java class over a map, used by the app through its Invoker.
-			const string P = "test/Prefs", S = "Ljava/lang/String;";
+			const string P = "coretest/Prefs", S = "Ljava/lang/String;";
 			var map = new Dictionary<string, object?> ();
 			JavaVM.DefineClass (P, "java/lang/Object", "com/welvodex/sdk/utils/SharedPreferencesRepository");
 			JavaVM.Define (P, "putString.(" + S + S + ")V", (s, a) => { map [Str (a [0])!] = Str (a [1]); return null; });

@@ -92,6 +92,16 @@ namespace NortaVio.Android.Tests.Jcp
 		}
 
 		[Fact]
+		public void CspProviderHandsOutItsConfig ()
+		{
+			const string Pi = "ru/NortaVio/JCSP/CSPProviderInterface";
+			var config = JavaSide.Implementation<RU.Obrinix.ACSP.Tools.Config.IConfigInterface> ("ru/obrinix/ACSP/tools/config/ConfigInterface");
+			JavaVM.Define (Pi, "getConfig.()Lru/obrinix/ACSP/tools/config/ConfigInterface;", (self, a) => config);
+			var provider = JavaSide.Implementation<ICSPProviderInterface> (Pi);
+			Assert.Same (config, provider.Config);
+		}
+
+		[Fact]
 		public void BlobHeaderReadFromBytes ()
 		{
 			JavaVM.Define (JavaSide.Sr + "BlobHeaderStructure", "()V", (self, a) => null);

@@ -185,7 +185,7 @@ namespace NortaVio.Android.Tests.UI {
 			const string I = "com/welvodex/sdk/ui/smartcard/interactor/SmartCardPinConfirmationInteractor";
 			const string R = "com/welvodex/sdk/ui/smartcard/model/SmartCardFormResult$PinConfirm";
 			JavaVM.Define (I, "()V", (s, a) => null);
-			JavaVM.Define (R, "getListener.()Lcom/welvodex/sdk/ui/smartcard/activity/ISmartCardExternalFuns;", (s, a) => JavaVM.GetField (s, "listener.Ljava/lang/Object;"));
+			JavaVM.Define ("com/welvodex/sdk/ui/smartcard/model/SmartCardFormResult", "getListener.()Lcom/welvodex/sdk/ui/smartcard/activity/ISmartCardExternalFuns;", (s, a) => JavaVM.GetField (s, "listener.Ljava/lang/Object;"));
 			JavaVM.Define (I, "externalPinConfirm.(Ljava/lang/String;ZLcom/welvodex/sdk/ui/smartcard/activity/ISmartCardExternalFuns;Lcom/welvodex/sdk/cert/models/ProviderInfo;Lkotlin/jvm/functions/Function3;Lkotlin/jvm/functions/Function1;)V", (s, a) => {
 				var listener = (IntPtr) a [2]!;
 				JavaVM.Call (listener, "showProgress.()V");
@@ -194,7 +194,7 @@ namespace NortaVio.Android.Tests.UI {
 				var result = JavaVM.New (R);
 				JavaVM.SetField (result, "listener.Ljava/lang/Object;", listener);
 				JavaVM.Call (listener, "hideProgress.()V");
-				return JavaVM.Call ((IntPtr) a [4]!, "invoke.(Ljava/lang/Object;Ljava/lang/Object;Ljava/lang/Object;)Ljava/lang/Object;", result, a [1], a [3]);
+				return JavaVM.Call ((IntPtr) a [4]!, "invoke.(Ljava/lang/Object;Ljava/lang/Object;Ljava/lang/Object;)Ljava/lang/Object;", result, new Java.Lang.Boolean ((bool) a [1]!), a [3]);
 			});
 			SmartCardFormResult? got = null;
 			var failures = new List<string?> ();

@@ -35,20 +35,6 @@ namespace Java.IO {
 		{
 		}
 
-		[Register (".ctor", "()V", "")]
-		public unsafe InputStream () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			if (Handle != IntPtr.Zero)
-				return;
-
-			try {
-				var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
-				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
-			} finally {
-			}
-		}
-
 		[Register ("read", "()I", "")]
 		public virtual unsafe int Read ()
 		{

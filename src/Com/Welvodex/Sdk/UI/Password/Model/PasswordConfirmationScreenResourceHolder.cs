@@ -23,10 +23,10 @@ namespace Com.Welvodex.Sdk.UI.Password.Model
             {
                 // The field signature must name this class's own type, or the JNI field lookup
                 // fails.
-                var field = _members.StaticFields.GetObjectValue("INSTANCE.Lcom/welvodex/sdk/ui/password/model/PasswordConfirmationScreenResourceHolder;");
+                var @field = _members.StaticFields.GetObjectValue("INSTANCE.Lcom/welvodex/sdk/ui/password/model/PasswordConfirmationScreenResourceHolder;");
                 // The local reference from the field read is handed to the wrapper, which releases
                 // it.
-                return Java.Lang.Object.GetObject<PasswordConfirmationScreenResourceHolder>(field.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<PasswordConfirmationScreenResourceHolder>(@field.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -80,8 +80,8 @@ namespace Com.Welvodex.Sdk.UI.Password.Model
         {
             get
             {
-                var field = _members.StaticFields.GetObjectValue("INSTANCE.Lcom/welvodex/sdk/ui/password/model/PasswordCreationScreenResourceHolder;");
-                return Java.Lang.Object.GetObject<PasswordCreationScreenResourceHolder>(field.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                var @field = _members.StaticFields.GetObjectValue("INSTANCE.Lcom/welvodex/sdk/ui/password/model/PasswordCreationScreenResourceHolder;");
+                return Java.Lang.Object.GetObject<PasswordCreationScreenResourceHolder>(@field.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -131,8 +131,8 @@ namespace Com.Welvodex.Sdk.UI.Password.Model
         {
             get
             {
-                var field = _members.StaticFields.GetObjectValue("INSTANCE.Lcom/welvodex/sdk/ui/password/model/PinConfirmationScreenResourceHolder;");
-                return Java.Lang.Object.GetObject<PinConfirmationScreenResourceHolder>(field.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                var @field = _members.StaticFields.GetObjectValue("INSTANCE.Lcom/welvodex/sdk/ui/password/model/PinConfirmationScreenResourceHolder;");
+                return Java.Lang.Object.GetObject<PinConfirmationScreenResourceHolder>(@field.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -182,8 +182,8 @@ namespace Com.Welvodex.Sdk.UI.Password.Model
         {
             get
             {
-                var field = _members.StaticFields.GetObjectValue("INSTANCE.Lcom/welvodex/sdk/ui/password/model/PinCreationScreenResourceHolder;");
-                return Java.Lang.Object.GetObject<PinCreationScreenResourceHolder>(field.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                var @field = _members.StaticFields.GetObjectValue("INSTANCE.Lcom/welvodex/sdk/ui/password/model/PinCreationScreenResourceHolder;");
+                return Java.Lang.Object.GetObject<PinCreationScreenResourceHolder>(@field.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
         }
 

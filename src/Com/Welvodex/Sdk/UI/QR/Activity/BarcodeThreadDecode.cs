@@ -49,7 +49,7 @@ namespace Com.Welvodex.Sdk.UI.QR.Activity
 		/// ()V is the JNI signature of the parameterless constructor.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-		public BarcodeThreadDecode ()
+		public unsafe BarcodeThreadDecode ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle is already set when Java created this object first and the runtime is only
@@ -111,7 +111,7 @@ namespace Com.Welvodex.Sdk.UI.QR.Activity
 			}
 
 			[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-			public DecodeImageAnalyzerBase ()
+			public unsafe DecodeImageAnalyzerBase ()
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)

@@ -15,7 +15,7 @@ namespace Com.Welvodex.Sdk.UI.Smartcard.Interactor
     {
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.welvodex.sdk.ui.smartcard.interactor']/class[@name='SmartCardPinConfirmationInteractor']/constructor[@name='SmartCardPinConfirmationInteractor' and count(parameter)=0]"
         [Register (".ctor", "()V", "")]
-        public SmartCardPinConfirmationInteractor () : base (global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe SmartCardPinConfirmationInteractor () : base (global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // When a subclass or activation path has already attached a Java handle, the default
             // Java constructor must not run again and create a second peer.
