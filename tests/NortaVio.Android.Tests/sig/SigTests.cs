@@ -190,9 +190,16 @@ namespace NortaVio.Android.Tests.Sig
 				JavaVM.Call (data, "validateImprint.([B)V", JavaVM.GetField (token, "imprint.[B"));
 				return null;
 			});
+			// The TSA client retrieves a token over the digest that the app's data gives it.
+			var tsp = JavaSide.Impl ("test/TSPTimeStamp", "ru/NortaVio/AdES/timestamp/TSPTimeStamp");
+			JavaVM.Define ("test/TSPTimeStamp", "retrieve.(Ljava/lang/String;Lru/NortaVio/AdES/external/timestamp/data/TSPData;)V",
+				(self, a) => { JavaVM.SetField (self, "token.Lorg/bouncycastle/tsp/TimeStampToken;", JavaSide.Token (JavaSide.Bytes (JavaVM.Call ((IntPtr) a [1]!, "getDigest.()[B")))); return null; });
+			JavaVM.Define ("test/TSPTimeStamp", "get.()Lorg/bouncycastle/tsp/TimeStampToken;", (self, a) => JavaVM.GetField (self, "token.Lorg/bouncycastle/tsp/TimeStampToken;"));
 			var content = Encoding.UTF8.GetBytes ("document");
 			var data = new AppTspData (content);
-			var process = new ExternalTimeStampValidationProcessImpl (data, JavaSide.Token (JavaSide.Digest (content)));
+			var timeStamp = JavaSide.Wrap<ITSPTimeStamp> (tsp);
+			timeStamp.Retrieve ("http://tsa.invalid/tsp", data);
+			var process = new ExternalTimeStampValidationProcessImpl (data, timeStamp.Get ());
 			process.Validate ();
 			Assert.Same (data, process.Data);
 			Assert.Equal ("1.2.643.7.1.1.2.2", data.Algorithm);

@@ -55,7 +55,7 @@ namespace RU.NortaVio.AdES {
 		}
 
 		static Delegate? cb_validate_Ljava_lang_Object_;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetValidate_Ljava_lang_Object_Handler ()
 		{
 			if (cb_validate_Ljava_lang_Object_ == null)
@@ -69,7 +69,7 @@ namespace RU.NortaVio.AdES {
 			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.Validate (p0);
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_validate_Ljava_lang_Object_;
 		public unsafe void Validate (global::Java.Lang.Object? p0)

@@ -55,7 +55,7 @@ namespace RU.NortaVio.AdES {
 		}
 
 		static Delegate? cb_setOptions_Lru_NortaVio_AdES_Options_;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetSetOptions_Lru_NortaVio_AdES_Options_Handler ()
 		{
 			if (cb_setOptions_Lru_NortaVio_AdES_Options_ == null)
@@ -69,7 +69,7 @@ namespace RU.NortaVio.AdES {
 			var p0 = global::Java.Lang.Object.GetObject<global::RU.NortaVio.AdES.Options> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetOptions (p0);
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_setOptions_Lru_NortaVio_AdES_Options_;
 		public unsafe void SetOptions (global::RU.NortaVio.AdES.Options? p0)

@@ -55,7 +55,7 @@ namespace RU.NortaVio.AdES.Service {
 		}
 
 		static Delegate? cb_setCheckableCertificate_Ljava_security_cert_X509Certificate_;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetSetCheckableCertificate_Ljava_security_cert_X509Certificate_Handler ()
 		{
 			if (cb_setCheckableCertificate_Ljava_security_cert_X509Certificate_ == null)
@@ -69,7 +69,7 @@ namespace RU.NortaVio.AdES.Service {
 			var p0 = global::Java.Lang.Object.GetObject<global::Java.Security.Cert.X509Certificate> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetCheckableCertificate (p0);
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_setCheckableCertificate_Ljava_security_cert_X509Certificate_;
 		public unsafe void SetCheckableCertificate (global::Java.Security.Cert.X509Certificate? p0)
@@ -82,7 +82,7 @@ namespace RU.NortaVio.AdES.Service {
 		}
 
 		static Delegate? cb_setIssuerCertificate_Ljava_security_cert_X509Certificate_;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetSetIssuerCertificate_Ljava_security_cert_X509Certificate_Handler ()
 		{
 			if (cb_setIssuerCertificate_Ljava_security_cert_X509Certificate_ == null)
@@ -96,7 +96,7 @@ namespace RU.NortaVio.AdES.Service {
 			var p0 = global::Java.Lang.Object.GetObject<global::Java.Security.Cert.X509Certificate> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetIssuerCertificate (p0);
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_setIssuerCertificate_Ljava_security_cert_X509Certificate_;
 		public unsafe void SetIssuerCertificate (global::Java.Security.Cert.X509Certificate? p0)

@@ -55,7 +55,7 @@ namespace RU.NortaVio.AdES.Service {
 		}
 
 		static Delegate? cb_getEncoded;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetGetEncodedHandler ()
 		{
 			if (cb_getEncoded == null)
@@ -68,7 +68,7 @@ namespace RU.NortaVio.AdES.Service {
 			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.AdES.Service.IServiceConnector> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.NewArray (__this.GetEncoded ());
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_getEncoded;
 		public unsafe byte[]? GetEncoded ()

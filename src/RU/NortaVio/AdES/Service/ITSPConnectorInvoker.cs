@@ -55,7 +55,7 @@ namespace RU.NortaVio.AdES.Service {
 		}
 
 		static Delegate? cb_setImprint_arrayB;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetSetImprint_arrayBHandler ()
 		{
 			if (cb_setImprint_arrayB == null)
@@ -71,7 +71,7 @@ namespace RU.NortaVio.AdES.Service {
 			if (p0 != null)
 				JNIEnv.CopyArray (p0, native_p0);
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_setImprint_arrayB;
 		public unsafe void SetImprint (byte[]? p0)

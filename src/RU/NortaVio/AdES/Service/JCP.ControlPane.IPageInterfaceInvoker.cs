@@ -55,7 +55,7 @@ namespace RU.NortaVio.JCP.ControlPane {
 		}
 
 		static Delegate? cb_isModified;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetIsModifiedHandler ()
 		{
 			if (cb_isModified == null)
@@ -68,7 +68,7 @@ namespace RU.NortaVio.JCP.ControlPane {
 			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.JCP.ControlPane.IPageInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.IsModified;
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_isModified;
 		public unsafe bool IsModified {
@@ -81,7 +81,7 @@ namespace RU.NortaVio.JCP.ControlPane {
 		}
 
 		static Delegate? cb_apply;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetApplyHandler ()
 		{
 			if (cb_apply == null)
@@ -94,7 +94,7 @@ namespace RU.NortaVio.JCP.ControlPane {
 			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.JCP.ControlPane.IPageInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.Apply ();
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_apply;
 		public unsafe bool Apply ()

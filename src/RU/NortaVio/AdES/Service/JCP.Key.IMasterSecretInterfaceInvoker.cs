@@ -55,7 +55,7 @@ namespace RU.NortaVio.JCP.Key {
 		}
 
 		static Delegate? cb_calculateConnectionKey_arrayBarrayBLjava_lang_String_arrayBLjava_lang_String_Ljava_security_spec_AlgorithmParameterSpec_;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetCalculateConnectionKey_arrayBarrayBLjava_lang_String_arrayBLjava_lang_String_Ljava_security_spec_AlgorithmParameterSpec_Handler ()
 		{
 			if (cb_calculateConnectionKey_arrayBarrayBLjava_lang_String_arrayBLjava_lang_String_Ljava_security_spec_AlgorithmParameterSpec_ == null)
@@ -81,7 +81,7 @@ namespace RU.NortaVio.JCP.Key {
 				JNIEnv.CopyArray (p3, native_p3);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_calculateConnectionKey_arrayBarrayBLjava_lang_String_arrayBLjava_lang_String_Ljava_security_spec_AlgorithmParameterSpec_;
 		public unsafe global::Javax.Crypto.ISecretKey? CalculateConnectionKey (byte[]? p0, byte[]? p1, string? p2, byte[]? p3, string? p4, global::Java.Security.Spec.IAlgorithmParameterSpec? p5)
@@ -119,7 +119,7 @@ namespace RU.NortaVio.JCP.Key {
 		}
 
 		static Delegate? cb_calculateConnectionKey_arrayBarrayBLjava_lang_String_arrayBLjava_security_spec_AlgorithmParameterSpec_;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetCalculateConnectionKey_arrayBarrayBLjava_lang_String_arrayBLjava_security_spec_AlgorithmParameterSpec_Handler ()
 		{
 			if (cb_calculateConnectionKey_arrayBarrayBLjava_lang_String_arrayBLjava_security_spec_AlgorithmParameterSpec_ == null)
@@ -144,7 +144,7 @@ namespace RU.NortaVio.JCP.Key {
 				JNIEnv.CopyArray (p3, native_p3);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_calculateConnectionKey_arrayBarrayBLjava_lang_String_arrayBLjava_security_spec_AlgorithmParameterSpec_;
 		public unsafe global::Javax.Crypto.ISecretKey? CalculateConnectionKey (byte[]? p0, byte[]? p1, string? p2, byte[]? p3, global::Java.Security.Spec.IAlgorithmParameterSpec? p4)
@@ -179,7 +179,7 @@ namespace RU.NortaVio.JCP.Key {
 		}
 
 		static Delegate? cb_calculateConnectionKey_arrayBarrayBLjava_lang_String_arrayBLjava_security_spec_AlgorithmParameterSpec_ZZIIIIIZ;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetCalculateConnectionKey_arrayBarrayBLjava_lang_String_arrayBLjava_security_spec_AlgorithmParameterSpec_ZZIIIIIZHandler ()
 		{
 			if (cb_calculateConnectionKey_arrayBarrayBLjava_lang_String_arrayBLjava_security_spec_AlgorithmParameterSpec_ZZIIIIIZ == null)
@@ -204,7 +204,7 @@ namespace RU.NortaVio.JCP.Key {
 				JNIEnv.CopyArray (p3, native_p3);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_calculateConnectionKey_arrayBarrayBLjava_lang_String_arrayBLjava_security_spec_AlgorithmParameterSpec_ZZIIIIIZ;
 		public unsafe global::Javax.Crypto.ISecretKey? CalculateConnectionKey (byte[]? p0, byte[]? p1, string? p2, byte[]? p3, global::Java.Security.Spec.IAlgorithmParameterSpec? p4, bool p5, bool p6, int p7, int p8, int p9, int p10, int p11, bool p12)
@@ -247,7 +247,7 @@ namespace RU.NortaVio.JCP.Key {
 		}
 
 		static Delegate? cb_computeFinished_arrayBarrayB;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetComputeFinished_arrayBarrayBHandler ()
 		{
 			if (cb_computeFinished_arrayBarrayB == null)
@@ -267,7 +267,7 @@ namespace RU.NortaVio.JCP.Key {
 				JNIEnv.CopyArray (p1, native_p1);
 			return JNIEnv.NewArray (__ret);
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_computeFinished_arrayBarrayB;
 		public unsafe byte[]? ComputeFinished (byte[]? p0, byte[]? p1)

@@ -55,7 +55,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 		}
 
 		static Delegate? cb_changePassword_arrayCarrayC;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetChangePassword_arrayCarrayCHandler ()
 		{
 			if (cb_changePassword_arrayCarrayC == null)
@@ -74,7 +74,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 			if (p1 != null)
 				JNIEnv.CopyArray (p1, native_p1);
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_changePassword_arrayCarrayC;
 		public unsafe void ChangePassword (char[]? p0, char[]? p1)

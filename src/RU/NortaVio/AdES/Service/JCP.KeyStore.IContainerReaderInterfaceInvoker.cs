@@ -55,7 +55,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 		}
 
 		static Delegate? cb_getCreationDate;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetGetCreationDateHandler ()
 		{
 			if (cb_getCreationDate == null)
@@ -68,7 +68,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.JCP.KeyStore.IContainerReaderInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.CreationDate);
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_getCreationDate;
 		public unsafe global::Java.Util.Date? CreationDate {
@@ -81,7 +81,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 		}
 
 		static Delegate? cb_getMedia;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetGetMediaHandler ()
 		{
 			if (cb_getMedia == null)
@@ -94,7 +94,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.JCP.KeyStore.IContainerReaderInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.Media);
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_getMedia;
 		public unsafe global::RU.NortaVio.JCP.KeyStore.IMediaInterface? Media {
@@ -107,7 +107,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 		}
 
 		static Delegate? cb_close;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetCloseHandler ()
 		{
 			if (cb_close == null)
@@ -120,7 +120,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.JCP.KeyStore.IContainerReaderInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Close ();
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_close;
 		public unsafe void Close ()
@@ -131,7 +131,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 		}
 
 		static Delegate? cb_fileSize_I;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetFileSize_IHandler ()
 		{
 			if (cb_fileSize_I == null)
@@ -144,7 +144,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.JCP.KeyStore.IContainerReaderInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.FileSize (native_p0);
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_fileSize_I;
 		public unsafe int FileSize (int p0)
@@ -158,7 +158,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 		}
 
 		static Delegate? cb_folder;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetFolderHandler ()
 		{
 			if (cb_folder == null)
@@ -171,7 +171,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.JCP.KeyStore.IContainerReaderInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.NewString (__this.Folder ());
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_folder;
 		public unsafe string? Folder ()
@@ -183,7 +183,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 		}
 
 		static Delegate? cb_login_arrayC;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetLogin_arrayCHandler ()
 		{
 			if (cb_login_arrayC == null)
@@ -200,7 +200,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 				JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_login_arrayC;
 		public unsafe bool Login (char[]? p0)
@@ -219,7 +219,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 		}
 
 		static Delegate? cb_readFile_III;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetReadFile_IIIHandler ()
 		{
 			if (cb_readFile_III == null)
@@ -232,7 +232,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.JCP.KeyStore.IContainerReaderInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.NewArray (__this.ReadFile (native_p0, native_p1, native_p2));
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_readFile_III;
 		public unsafe byte[]? ReadFile (int p0, int p1, int p2)
@@ -248,7 +248,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 		}
 
 		static Delegate? cb_removeFile_I;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetRemoveFile_IHandler ()
 		{
 			if (cb_removeFile_I == null)
@@ -261,7 +261,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.JCP.KeyStore.IContainerReaderInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.RemoveFile (native_p0);
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_removeFile_I;
 		public unsafe void RemoveFile (int p0)
@@ -274,7 +274,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 		}
 
 		static Delegate? cb_removeFolder;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetRemoveFolderHandler ()
 		{
 			if (cb_removeFolder == null)
@@ -287,7 +287,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.JCP.KeyStore.IContainerReaderInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.RemoveFolder ();
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_removeFolder;
 		public unsafe void RemoveFolder ()
@@ -298,7 +298,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 		}
 
 		static Delegate? cb_storeFile_IarrayBZ;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetStoreFile_IarrayBZHandler ()
 		{
 			if (cb_storeFile_IarrayBZ == null)
@@ -314,7 +314,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 			if (p1 != null)
 				JNIEnv.CopyArray (p1, native_p1);
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_storeFile_IarrayBZ;
 		public unsafe void StoreFile (int p0, byte[]? p1, bool p2)

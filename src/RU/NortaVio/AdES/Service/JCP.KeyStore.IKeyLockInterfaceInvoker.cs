@@ -55,7 +55,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 		}
 
 		static Delegate? cb_getDeniedAliases;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetGetDeniedAliasesHandler ()
 		{
 			if (cb_getDeniedAliases == null)
@@ -68,7 +68,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.JCP.KeyStore.IKeyLockInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return global::Android.Runtime.JavaDictionary.ToLocalJniHandle (__this.DeniedAliases);
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_getDeniedAliases;
 		public unsafe global::System.Collections.IDictionary? DeniedAliases {
@@ -81,7 +81,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 		}
 
 		static Delegate? cb_getLock;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetGetLockHandler ()
 		{
 			if (cb_getLock == null)
@@ -94,7 +94,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.JCP.KeyStore.IKeyLockInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.Lock);
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_getLock;
 		public unsafe global::Java.Util.Concurrent.Locks.ReentrantReadWriteLock? Lock {

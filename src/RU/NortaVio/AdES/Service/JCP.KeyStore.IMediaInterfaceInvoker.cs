@@ -55,7 +55,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 		}
 
 		static Delegate? cb_enumExisting_Ljava_lang_String_;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetEnumExisting_Ljava_lang_String_Handler ()
 		{
 			if (cb_enumExisting_Ljava_lang_String_ == null)
@@ -69,7 +69,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.EnumExisting (p0));
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_enumExisting_Ljava_lang_String_;
 		public unsafe global::Java.Util.IEnumeration? EnumExisting (string? p0)
@@ -85,7 +85,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 		}
 
 		static Delegate? cb_enumNew_Ljava_lang_String_;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetEnumNew_Ljava_lang_String_Handler ()
 		{
 			if (cb_enumNew_Ljava_lang_String_ == null)
@@ -99,7 +99,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.EnumNew (p0));
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_enumNew_Ljava_lang_String_;
 		public unsafe global::Java.Util.IEnumeration? EnumNew (string? p0)
@@ -115,7 +115,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 		}
 
 		static Delegate? cb_lockMutex;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetLockMutexHandler ()
 		{
 			if (cb_lockMutex == null)
@@ -128,7 +128,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.JCP.KeyStore.IMediaInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.LockMutex ();
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_lockMutex;
 		public unsafe void LockMutex ()
@@ -139,7 +139,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 		}
 
 		static Delegate? cb_mediaUnique;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetMediaUniqueHandler ()
 		{
 			if (cb_mediaUnique == null)
@@ -152,7 +152,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.JCP.KeyStore.IMediaInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.NewString (__this.MediaUnique ());
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_mediaUnique;
 		public unsafe string? MediaUnique ()
@@ -164,7 +164,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 		}
 
 		static Delegate? cb_open_Ljava_lang_String_Z;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetOpen_Ljava_lang_String_ZHandler ()
 		{
 			if (cb_open_Ljava_lang_String_Z == null)
@@ -178,7 +178,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.Open (p0, native_p1));
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_open_Ljava_lang_String_Z;
 		public unsafe global::RU.NortaVio.JCP.KeyStore.IContainerReaderInterface? Open (string? p0, bool p1)
@@ -195,7 +195,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 		}
 
 		static Delegate? cb_toString;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetToStringHandler ()
 		{
 			if (cb_toString == null)
@@ -208,7 +208,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.JCP.KeyStore.IMediaInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.NewString (__this.ToString ());
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_toString;
 		public unsafe string? ToString ()
@@ -220,7 +220,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 		}
 
 		static Delegate? cb_unlock;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetUnlockHandler ()
 		{
 			if (cb_unlock == null)
@@ -233,7 +233,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.JCP.KeyStore.IMediaInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Unlock ();
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_unlock;
 		public unsafe void Unlock ()
@@ -244,7 +244,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 		}
 
 		static Delegate? cb_unlockMutex;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetUnlockMutexHandler ()
 		{
 			if (cb_unlockMutex == null)
@@ -257,7 +257,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.JCP.KeyStore.IMediaInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.UnlockMutex ();
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_unlockMutex;
 		public unsafe void UnlockMutex ()

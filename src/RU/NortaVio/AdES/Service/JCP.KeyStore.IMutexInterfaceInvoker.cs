@@ -55,7 +55,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 		}
 
 		static Delegate? cb_lock;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetLockHandler ()
 		{
 			if (cb_lock == null)
@@ -68,7 +68,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.JCP.KeyStore.IMutexInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Lock ();
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_lock;
 		public unsafe void Lock ()
@@ -79,7 +79,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 		}
 
 		static Delegate? cb_tryLock;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetTryLockHandler ()
 		{
 			if (cb_tryLock == null)
@@ -92,7 +92,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.JCP.KeyStore.IMutexInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.TryLock ();
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_tryLock;
 		public unsafe bool TryLock ()
@@ -104,7 +104,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 		}
 
 		static Delegate? cb_unlock;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetUnlockHandler ()
 		{
 			if (cb_unlock == null)
@@ -117,7 +117,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.JCP.KeyStore.IMutexInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Unlock ();
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_unlock;
 		public unsafe void Unlock ()
@@ -128,7 +128,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 		}
 
 		static Delegate? cb_unlockFinally;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetUnlockFinallyHandler ()
 		{
 			if (cb_unlockFinally == null)
@@ -141,7 +141,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.JCP.KeyStore.IMutexInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.UnlockFinally ();
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_unlockFinally;
 		public unsafe void UnlockFinally ()

@@ -55,7 +55,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 		}
 
 		static Delegate? cb_load;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetLoadHandler ()
 		{
 			if (cb_load == null)
@@ -68,7 +68,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.JCP.KeyStore.IReaderInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Load ();
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_load;
 		public unsafe void Load ()
@@ -79,7 +79,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 		}
 
 		static Delegate? cb_lock;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetLockHandler ()
 		{
 			if (cb_lock == null)
@@ -92,7 +92,7 @@ namespace RU.NortaVio.JCP.KeyStore {
 			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.JCP.KeyStore.IReaderInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.Lock ());
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_lock;
 		public unsafe global::RU.NortaVio.JCP.KeyStore.IMediaInterface? Lock ()

@@ -55,7 +55,7 @@ namespace RU.NortaVio.JCP.Random.Pc_0 {
 		}
 
 		static Delegate? cb_a;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetAHandler ()
 		{
 			if (cb_a == null)
@@ -68,7 +68,7 @@ namespace RU.NortaVio.JCP.Random.Pc_0 {
 			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.JCP.Random.Pc_0.ICl_5> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.A ();
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_a;
 		public unsafe char A ()

@@ -55,7 +55,7 @@ namespace RU.NortaVio.AdES.Timestamp {
 		}
 
 		static Delegate? cb_enhance_Lru_NortaVio_AdES_external_timestamp_TSPTimeStampEnhancementProcess_;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetEnhance_Lru_NortaVio_AdES_external_timestamp_TSPTimeStampEnhancementProcess_Handler ()
 		{
 			if (cb_enhance_Lru_NortaVio_AdES_external_timestamp_TSPTimeStampEnhancementProcess_ == null)
@@ -69,7 +69,7 @@ namespace RU.NortaVio.AdES.Timestamp {
 			var p0 = global::Java.Lang.Object.GetObject<global::RU.NortaVio.AdES.External.Timestamp.ITSPTimeStampEnhancementProcess> (native_p0, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.Enhance (p0));
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_enhance_Lru_NortaVio_AdES_external_timestamp_TSPTimeStampEnhancementProcess_;
 		public unsafe global::Org.Bouncycastle.Tsp.TimeStampToken? Enhance (global::RU.NortaVio.AdES.External.Timestamp.ITSPTimeStampEnhancementProcess? p0)

@@ -55,7 +55,7 @@ namespace RU.NortaVio.AdES.Timestamp {
 		}
 
 		static Delegate? cb_get;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetGetHandler ()
 		{
 			if (cb_get == null)
@@ -68,7 +68,7 @@ namespace RU.NortaVio.AdES.Timestamp {
 			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.AdES.Timestamp.ITSPTimeStamp> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.Get ());
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_get;
 		public unsafe global::Org.Bouncycastle.Tsp.TimeStampToken? Get ()
@@ -80,7 +80,7 @@ namespace RU.NortaVio.AdES.Timestamp {
 		}
 
 		static Delegate? cb_retrieve_Ljava_lang_String_Lru_NortaVio_AdES_external_timestamp_data_TSPData_;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetRetrieve_Ljava_lang_String_Lru_NortaVio_AdES_external_timestamp_data_TSPData_Handler ()
 		{
 			if (cb_retrieve_Ljava_lang_String_Lru_NortaVio_AdES_external_timestamp_data_TSPData_ == null)
@@ -95,7 +95,7 @@ namespace RU.NortaVio.AdES.Timestamp {
 			var p1 = global::Java.Lang.Object.GetObject<global::RU.NortaVio.AdES.External.Timestamp.Data.ITSPData> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.Retrieve (p0, p1);
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_retrieve_Ljava_lang_String_Lru_NortaVio_AdES_external_timestamp_data_TSPData_;
 		public unsafe void Retrieve (string? p0, global::RU.NortaVio.AdES.External.Timestamp.Data.ITSPData? p1)

@@ -55,7 +55,7 @@ namespace RU.NortaVio.AdES.Tools {
 		}
 
 		static Delegate? cb_setCertificateValues_Ljava_util_Set_;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetSetCertificateValues_Ljava_util_Set_Handler ()
 		{
 			if (cb_setCertificateValues_Ljava_util_Set_ == null)
@@ -69,7 +69,7 @@ namespace RU.NortaVio.AdES.Tools {
 			var p0 = global::Android.Runtime.JavaSet<global::Java.Security.Cert.X509Certificate>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetCertificateValues (p0);
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_setCertificateValues_Ljava_util_Set_;
 		public unsafe void SetCertificateValues (global::System.Collections.Generic.ICollection<global::Java.Security.Cert.X509Certificate>? p0)

@@ -55,7 +55,7 @@ namespace RU.NortaVio.AdES.Tools {
 		}
 
 		static Delegate? cb_setDigestAlgorithm_Ljava_lang_String_;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetSetDigestAlgorithm_Ljava_lang_String_Handler ()
 		{
 			if (cb_setDigestAlgorithm_Ljava_lang_String_ == null)
@@ -69,7 +69,7 @@ namespace RU.NortaVio.AdES.Tools {
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetDigestAlgorithm (p0);
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_setDigestAlgorithm_Ljava_lang_String_;
 		public unsafe void SetDigestAlgorithm (string? p0)

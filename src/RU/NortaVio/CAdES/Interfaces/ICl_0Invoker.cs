@@ -55,7 +55,7 @@ namespace RU.NortaVio.CAdES.Interfaces {
 		}
 
 		static Delegate? cb_b_arrayB;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetB_arrayBHandler ()
 		{
 			if (cb_b_arrayB == null)
@@ -71,7 +71,7 @@ namespace RU.NortaVio.CAdES.Interfaces {
 			if (p0 != null)
 				JNIEnv.CopyArray (p0, native_p0);
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_b_arrayB;
 		public unsafe void B (byte[]? p0)

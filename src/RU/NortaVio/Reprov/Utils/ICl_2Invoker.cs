@@ -55,7 +55,7 @@ namespace RU.NortaVio.Reprov.Utils {
 		}
 
 		static Delegate? cb_derEncode_Ljava_io_OutputStream_;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetDerEncode_Ljava_io_OutputStream_Handler ()
 		{
 			if (cb_derEncode_Ljava_io_OutputStream_ == null)
@@ -69,7 +69,7 @@ namespace RU.NortaVio.Reprov.Utils {
 			var p0 = global::Android.Runtime.OutputStreamInvoker.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.DerEncode (p0);
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_derEncode_Ljava_io_OutputStream_;
 		public unsafe void DerEncode (global::System.IO.Stream? p0)

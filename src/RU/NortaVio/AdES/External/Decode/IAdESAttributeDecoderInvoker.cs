@@ -55,7 +55,7 @@ namespace RU.NortaVio.AdES.External.Decode {
 		}
 
 		static Delegate? cb_getExistingCertificateValues;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetGetExistingCertificateValuesHandler ()
 		{
 			if (cb_getExistingCertificateValues == null)
@@ -68,7 +68,7 @@ namespace RU.NortaVio.AdES.External.Decode {
 			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.AdES.External.Decode.IAdESAttributeDecoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return global::Android.Runtime.JavaSet<global::Java.Security.Cert.X509Certificate>.ToLocalJniHandle (__this.ExistingCertificateValues);
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_getExistingCertificateValues;
 		public unsafe global::System.Collections.Generic.ICollection<global::Java.Security.Cert.X509Certificate>? ExistingCertificateValues {
@@ -81,7 +81,7 @@ namespace RU.NortaVio.AdES.External.Decode {
 		}
 
 		static Delegate? cb_decode;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetDecodeHandler ()
 		{
 			if (cb_decode == null)
@@ -94,7 +94,7 @@ namespace RU.NortaVio.AdES.External.Decode {
 			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.AdES.External.Decode.IAdESAttributeDecoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Decode ();
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_decode;
 		public unsafe void Decode ()
@@ -105,7 +105,7 @@ namespace RU.NortaVio.AdES.External.Decode {
 		}
 
 		static Delegate? cb_setProvider_Ljava_lang_String_;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetSetProvider_Ljava_lang_String_Handler ()
 		{
 			if (cb_setProvider_Ljava_lang_String_ == null)
@@ -119,7 +119,7 @@ namespace RU.NortaVio.AdES.External.Decode {
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetProvider (p0);
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_setProvider_Ljava_lang_String_;
 		public unsafe void SetProvider (string? p0)

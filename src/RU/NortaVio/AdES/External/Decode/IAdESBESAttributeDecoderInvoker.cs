@@ -55,7 +55,7 @@ namespace RU.NortaVio.AdES.External.Decode {
 		}
 
 		static Delegate? cb_getSigningTime;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetGetSigningTimeHandler ()
 		{
 			if (cb_getSigningTime == null)
@@ -68,7 +68,7 @@ namespace RU.NortaVio.AdES.External.Decode {
 			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.AdES.External.Decode.IAdESBESAttributeDecoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.SigningTime);
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_getSigningTime;
 		public unsafe global::Java.Util.Date? SigningTime {

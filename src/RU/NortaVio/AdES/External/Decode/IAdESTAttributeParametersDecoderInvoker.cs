@@ -55,7 +55,7 @@ namespace RU.NortaVio.AdES.External.Decode {
 		}
 
 		static Delegate? cb_getSignatureTimestampTokens;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetGetSignatureTimestampTokensHandler ()
 		{
 			if (cb_getSignatureTimestampTokens == null)
@@ -68,7 +68,7 @@ namespace RU.NortaVio.AdES.External.Decode {
 			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.AdES.External.Decode.IAdESTAttributeParametersDecoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return global::Android.Runtime.JavaList<global::Org.Bouncycastle.Tsp.TimeStampToken>.ToLocalJniHandle (__this.SignatureTimestampTokens);
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_getSignatureTimestampTokens;
 		public unsafe global::System.Collections.Generic.IList<global::Org.Bouncycastle.Tsp.TimeStampToken>? SignatureTimestampTokens {

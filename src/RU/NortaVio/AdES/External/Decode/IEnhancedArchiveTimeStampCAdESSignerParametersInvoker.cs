@@ -55,7 +55,7 @@ namespace RU.NortaVio.AdES.External.Decode {
 		}
 
 		static Delegate? cb_setNeedValidateChain_Z;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetSetNeedValidateChain_ZHandler ()
 		{
 			if (cb_setNeedValidateChain_Z == null)
@@ -68,7 +68,7 @@ namespace RU.NortaVio.AdES.External.Decode {
 			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.AdES.External.Decode.IEnhancedArchiveTimeStampCAdESSignerParameters> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.SetNeedValidateChain (native_p0);
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_setNeedValidateChain_Z;
 		public unsafe void SetNeedValidateChain (bool p0)
@@ -81,7 +81,7 @@ namespace RU.NortaVio.AdES.External.Decode {
 		}
 
 		static Delegate? cb_setTailBuildingDate_Ljava_util_Date_;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetSetTailBuildingDate_Ljava_util_Date_Handler ()
 		{
 			if (cb_setTailBuildingDate_Ljava_util_Date_ == null)
@@ -95,7 +95,7 @@ namespace RU.NortaVio.AdES.External.Decode {
 			var p0 = global::Java.Lang.Object.GetObject<global::Java.Util.Date> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetTailBuildingDate (p0);
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_setTailBuildingDate_Ljava_util_Date_;
 		public unsafe void SetTailBuildingDate (global::Java.Util.Date? p0)

@@ -55,7 +55,7 @@ namespace RU.NortaVio.AdES.External.Decode {
 		}
 
 		static Delegate? cb_setParentalDecoder_Lru_NortaVio_AdES_external_decode_AdESXLongType1AttributeDecoder_;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetSetParentalDecoder_Lru_NortaVio_AdES_external_decode_AdESXLongType1AttributeDecoder_Handler ()
 		{
 			if (cb_setParentalDecoder_Lru_NortaVio_AdES_external_decode_AdESXLongType1AttributeDecoder_ == null)
@@ -69,7 +69,7 @@ namespace RU.NortaVio.AdES.External.Decode {
 			var p0 = global::Java.Lang.Object.GetObject<global::RU.NortaVio.AdES.External.Decode.IAdESXLongType1AttributeDecoder> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetParentalDecoder (p0);
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_setParentalDecoder_Lru_NortaVio_AdES_external_decode_AdESXLongType1AttributeDecoder_;
 		public unsafe void SetParentalDecoder (global::RU.NortaVio.AdES.External.Decode.IAdESXLongType1AttributeDecoder? p0)
@@ -82,7 +82,7 @@ namespace RU.NortaVio.AdES.External.Decode {
 		}
 
 		static Delegate? cb_updateIfNeed;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetUpdateIfNeedHandler ()
 		{
 			if (cb_updateIfNeed == null)
@@ -95,7 +95,7 @@ namespace RU.NortaVio.AdES.External.Decode {
 			var __this = global::Java.Lang.Object.GetObject<global::RU.NortaVio.AdES.External.Decode.IEnhancedInternalTimeStampAdESSignerParameters> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.UpdateIfNeed ();
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_updateIfNeed;
 		public unsafe void UpdateIfNeed ()

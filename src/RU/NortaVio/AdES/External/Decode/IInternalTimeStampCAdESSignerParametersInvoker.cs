@@ -55,7 +55,7 @@ namespace RU.NortaVio.AdES.External.Decode {
 		}
 
 		static Delegate? cb_setContent_arrayB;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetSetContent_arrayBHandler ()
 		{
 			if (cb_setContent_arrayB == null)
@@ -71,7 +71,7 @@ namespace RU.NortaVio.AdES.External.Decode {
 			if (p0 != null)
 				JNIEnv.CopyArray (p0, native_p0);
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_setContent_arrayB;
 		public unsafe void SetContent (byte[]? p0)
@@ -89,7 +89,7 @@ namespace RU.NortaVio.AdES.External.Decode {
 		}
 
 		static Delegate? cb_setExternalDate_Ljava_util_Date_;
-		#pragma warning disable 0169
+#pragma warning disable 0169
 		static Delegate GetSetExternalDate_Ljava_util_Date_Handler ()
 		{
 			if (cb_setExternalDate_Ljava_util_Date_ == null)
@@ -103,7 +103,7 @@ namespace RU.NortaVio.AdES.External.Decode {
 			var p0 = global::Java.Lang.Object.GetObject<global::Java.Util.Date> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetExternalDate (p0);
 		}
-		#pragma warning restore 0169
+#pragma warning restore 0169
 
 		IntPtr id_setExternalDate_Ljava_util_Date_;
 		public unsafe void SetExternalDate (global::Java.Util.Date? p0)
