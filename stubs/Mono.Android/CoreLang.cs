@@ -25,6 +25,8 @@ namespace Java.Lang
 			SetHandle (handle, transfer);
 		}
 
+		public Object (JniObjectReference reference, JniObjectReferenceOptions options) : this (reference.Handle, JniHandleOwnership.DoNotTransfer) {}
+
 		public IntPtr Handle => handle;
 		public JniObjectReference PeerReference => new JniObjectReference (handle, JniObjectReferenceType.Global);
 		public virtual JniPeerMembers JniPeerMembers => _members;

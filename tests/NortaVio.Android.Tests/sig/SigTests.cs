@@ -128,7 +128,7 @@ namespace NortaVio.Android.Tests.Sig
 		[Fact]
 		public void CadesSignatureIsWrittenToTheAppStreamAndVerifiedAgainstTheSignerCertificate ()
 		{
-			// The Java signature writes content and signer into the stream it was opened on, then the signed digest at close.
+			// The Java signature keeps the stream it was opened on and writes the signed digest into it at close.
 			var sig = JavaSide.Impl ("test/CAdESSignature", "ru/NortaVio/AdES/external/interfaces/IAdESSignature");
 			JavaVM.Define ("test/CAdESSignature", "open.(Ljava/io/OutputStream;)V", (self, a) => { JavaVM.SetField (self, "out.Ljava/io/OutputStream;", a [0]); return null; });
 			JavaVM.Define ("test/CAdESSignature", "close.()V", (self, a) => {

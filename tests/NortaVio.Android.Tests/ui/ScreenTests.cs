@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.Content;
 using Android.Runtime;
 using Com.Welvodex.Sdk.Interfaces;
@@ -260,6 +261,17 @@ namespace NortaVio.Android.Tests.UI {
 				new Fn (p => { chosen.Add ("show"); return null; }), new Fn (p => { chosen.Add ("print"); return null; }));
 			Assert.NotNull (dialog);
 			Assert.Equal (new [] { "print" }, chosen);
+
+			const string I = "com/welvodex/sdk/ui/operation/dialog/OperationInfoBottomSheetDialog";
+			var rows = new List<string?> ();
+			JavaVM.Define (I, "showDialog.(Landroidx/fragment/app/FragmentManager;Ljava/util/ArrayList;)L" + I + ";", (s, a) => {
+				foreach (var row in (System.Collections.IList) JavaVM.ValueOf ((IntPtr) a [1]!)!)
+					rows.Add (Vm.Str (JavaVM.GetField ((IntPtr) row!, "first.Ljava/lang/Object;")));
+				return JavaVM.New (I);
+			});
+			var pairs = new [] { "Amount", "Payee" }.Select (k => { var p = Vm.Peer<Kotlin.Pair> ("kotlin/Pair"); JavaVM.SetField (p.Handle, "first.Ljava/lang/Object;", k); return p; }).ToList ();
+			Assert.NotNull (OperationInfoBottomSheetDialog.ShowDialog (null, pairs));
+			Assert.Equal (new [] { "Amount", "Payee" }, rows);
 		}
 
 		// An app's own style: the SDK's Java side reads the app's values through the overrides,
