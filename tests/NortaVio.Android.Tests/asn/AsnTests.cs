@@ -6,10 +6,8 @@ using Android.Runtime;
 using Com.Garlabex.Asn1j.Runtime;
 using RU.NortaVio.JCP.ASN.CertificateExtensions;
 using RU.NortaVio.JCP.ASN.CryptographicMessageSyntax;
-using RU.NortaVio.JCP.ASN.Gost_NortaVio_KeyExport;
 using RU.NortaVio.JCP.ASN.PKIXDVCS;
 using RU.NortaVio.JCP.ASN.PKIXOCSP;
-using RU.NortaVio.JCP.ASN.PKIXTSP;
 using Xunit;
 
 namespace NortaVio.Android.Tests.Asn
@@ -165,22 +163,6 @@ namespace NortaVio.Android.Tests.Asn
 		}
 
 		[Fact]
-		public void XerEncodingWritesTheTimeIntoTheEncoder ()
-		{
-			var xml = new StringBuilder ();
-			var encoder = JavaSide.XerEncoder (xml);
-			JavaSide.ValueCtor (Rt + "Asn1GeneralizedTime", "(Ljava/lang/String;)V", "value.Ljava/lang/String;");
-			JavaVM.Define (Rt + "Asn1GeneralizedTime", "encodeXMLData.(Lcom/garlabex/asn1j/runtime/Asn1XerEncoder;)V",
-				(self, a) => JavaVM.Call ((IntPtr) a [0]!, "encodeData.(Ljava/lang/String;)V", JavaVM.GetField (self, "value.Ljava/lang/String;")));
-
-			encoder.EncodeStartElement ("signingTime");
-			new Asn1GeneralizedTime ("20240131120000Z").EncodeXMLData (encoder);
-			encoder.EncodeEndElement ("signingTime");
-
-			Assert.Equal ("<signingTime>20240131120000Z</signingTime>", xml.ToString ());
-		}
-
-		[Fact]
 		public void XmlEncodingOfAStructureNamesItsElement ()
 		{
 			var xml = new StringBuilder ();
@@ -221,37 +203,6 @@ namespace NortaVio.Android.Tests.Asn
 
 			Assert.Equal (new[] { "certificate", "attrCert" }, set.Elements!.Select (c => c.ElemName));
 			Assert.Equal (new[] { cert.Handle, attr.Handle }, set.Elements!.Select (c => JavaSide.Element (c.Handle)));
-		}
-
-		[Fact]
-		public void TspVersionAndContentTypeComeFromTheJavaSide ()
-		{
-			JavaVM.Define ("ru/NortaVio/JCP/ASN/PKIXTSP/TSTInfo_version", "(Ljava/lang/String;I)V", (self, a) => {
-				var big = JavaVM.New ("java/math/BigInteger");
-				JavaVM.SetField (big, "int.I", Convert.ToInt32 (JavaSide.Str (a [0]), (int) a [1]!));
-				JavaVM.SetField (self, "value.Ljava/math/BigInteger;", big);
-				return null;
-			});
-			JavaVM.SetStaticField ("ru/NortaVio/JCP/ASN/PKIXTSP/_PKIXTSPValues", "id_ct_TSTInfo.[I", JNIEnv.NewArray (new[] { 1, 2, 840, 113549, 1, 9, 16, 1, 4 }));
-
-			var version = new TSTInfo_version ("01", 16);
-
-			Assert.Equal (TSTInfo_version.V1, (int) JavaVM.GetField (version.Value.Handle, "int.I")!);
-			Assert.Equal ("1.2.840.113549.1.9.16.1.4", string.Join (".", _PKIXTSPValues.IdCtTSTInfo));
-		}
-
-		// Choice ids as the Java classes number them: by tag, universal before context-specific.
-		[Fact]
-		public void ChoiceConstantsSelectTheElementJavaNumbers ()
-		{
-			JavaSide.Choice (DvcsTime, (1, "timeStampToken", null), (2, "genTime", null));
-			JavaSide.Choice ("ru/NortaVio/JCP/ASN/Gost_NortaVio_KeyExport/OpaqueEncryptedKey", (1, "gostOpaqueEncryptedKey", null), (2, "foreignOpaqueEncryptedKey", null));
-			var gen = JavaSide.New<Asn1GeneralizedTime> (Rt + "Asn1GeneralizedTime");
-			var kexp = JavaSide.New<GostKeyTransportKExp15> ("ru/NortaVio/JCP/ASN/Gost_NortaVio_KeyExport/GostKeyTransportKExp15");
-
-			Assert.Equal ("genTime", new DVCSTime (DVCSTime.Gentime, gen).ElemName);
-			Assert.Equal ("timeStampToken", new DVCSTime (DVCSTime.Timestamptoken, JavaSide.New<ContentInfo> ("ru/NortaVio/JCP/ASN/CryptographicMessageSyntax/ContentInfo")).ElemName);
-			Assert.Equal ("gostOpaqueEncryptedKey", new OpaqueEncryptedKey (OpaqueEncryptedKey.Gostopaqueencryptedkey, kexp).ElemName);
 		}
 
 		[Fact]

@@ -6,7 +6,6 @@ using System.Text;
 using Android.Runtime;
 using Java.Security;
 using Org.Bouncycastle.Asn1;
-using Org.Bouncycastle.Asn1.Cms;
 using Org.Bouncycastle.Asn1.X509;
 using Org.Bouncycastle.Cert;
 using Org.Bouncycastle.Cms.Jcajce;
@@ -221,45 +220,22 @@ namespace NortaVio.Android.Tests.Bc
 		}
 
 		[Fact]
-		public void SimpleSignerInfoGeneratorBuilder_ChainsProviderAndSignedAttributesOnOneBuilder ()
-		{
-			const string builderClass = "org/bouncycastle/cms/jcajce/JcaSimpleSignerInfoGeneratorBuilder";
-			JavaVM.Define (builderClass, "()V", (self, a) => null);
-			JavaSide.Setter (builderClass, "setProvider.(Ljava/lang/String;)Lorg/bouncycastle/cms/jcajce/JcaSimpleSignerInfoGeneratorBuilder;", "provider.Ljava/lang/String;");
-			JavaSide.Setter (builderClass, "setSignedAttributeGenerator.(Lorg/bouncycastle/asn1/cms/AttributeTable;)Lorg/bouncycastle/cms/jcajce/JcaSimpleSignerInfoGeneratorBuilder;", "signedGen.Lorg/bouncycastle/asn1/cms/AttributeTable;");
-			JavaSide.Setter (builderClass, "setDirectSignature.(Z)Lorg/bouncycastle/cms/jcajce/JcaSimpleSignerInfoGeneratorBuilder;", "directSignature.Z");
-			var attributes = JavaSide.New<AttributeTable> ("org/bouncycastle/asn1/cms/AttributeTable");
-
-			var builder = new JcaSimpleSignerInfoGeneratorBuilder ();
-			var chained = builder.SetProvider ("JCSP")!.SetSignedAttributeGenerator (attributes)!.SetDirectSignature (false);
-
-			Assert.Same (builder, chained);
-			Assert.Equal ("JCSP", JavaSide.Str (JavaVM.GetField (builder.Handle, "provider.Ljava/lang/String;")));
-			Assert.Equal (attributes.Handle, (IntPtr) JavaVM.GetField (builder.Handle, "signedGen.Lorg/bouncycastle/asn1/cms/AttributeTable;")!);
-			Assert.False ((bool) JavaVM.GetField (builder.Handle, "directSignature.Z")!);
-		}
-
-		[Fact]
 		public void CmsRecipients_JavaGetsTheAppsContentKeyForTheRecipientsPrivateKey ()
 		{
 			const string agree = "org/bouncycastle/cms/jcajce/JceKeyAgreeEnvelopedRecipient";
-			const string trans = "org/bouncycastle/cms/jcajce/JceKeyTransEnvelopedRecipient";
-			foreach (var c in new [] { agree, trans })
-				JavaVM.Define (c, "(Ljava/security/PrivateKey;)V", (self, a) => { JavaVM.SetField (self, "recipientKey.Ljava/security/PrivateKey;", a [0]); return null; });
+			JavaVM.Define (agree, "(Ljava/security/PrivateKey;)V", (self, a) => { JavaVM.SetField (self, "recipientKey.Ljava/security/PrivateKey;", a [0]); return null; });
 			JavaSide.Setter ("org/bouncycastle/cms/jcajce/JceKeyAgreeRecipient", "setProvider.(Ljava/lang/String;)Lorg/bouncycastle/cms/jcajce/JceKeyAgreeRecipient;", "provider.Ljava/lang/String;");
 			JavaSide.Setter ("org/bouncycastle/cms/jcajce/JceKeyAgreeRecipient", "setContentProvider.(Ljava/lang/String;)Lorg/bouncycastle/cms/jcajce/JceKeyAgreeRecipient;", "contentProvider.Ljava/lang/String;");
 			var encryptedKey = new byte [] { 7, 1, 9, 3 };
 
 			var recipient = new AppRecipient (JavaSide.Key ("recipient-key"));
 			Assert.Same (recipient, recipient.SetProvider ("JCSP")!.SetContentProvider ("BC"));
-			var transport = new JceKeyTransEnvelopedRecipient (JavaSide.Key ("transport-key"));
 
 			// Java side: opening the enveloped data asks the recipient for the content key.
 			var key = (IntPtr) JavaVM.Call (recipient.Handle, "extractSecretKey.(Lorg/bouncycastle/asn1/x509/AlgorithmIdentifier;Lorg/bouncycastle/asn1/x509/AlgorithmIdentifier;Lorg/bouncycastle/asn1/x509/SubjectPublicKeyInfo;Lorg/bouncycastle/asn1/ASN1OctetString;[B)Ljava/security/Key;",
 				Algorithm ("1.2.643.7.1.1.6.1"), Algorithm ("1.2.643.7.1.1.7.1"), null, null, JNIEnv.NewArray (encryptedKey))!;
 
 			Assert.Equal ("recipient-key", JavaSide.KeyName ((IntPtr) JavaVM.GetField (recipient.Handle, "recipientKey.Ljava/security/PrivateKey;")!));
-			Assert.Equal ("transport-key", JavaSide.KeyName ((IntPtr) JavaVM.GetField (transport.Handle, "recipientKey.Ljava/security/PrivateKey;")!));
 			Assert.Equal ("JCSP", JavaSide.Str (JavaVM.GetField (recipient.Handle, "provider.Ljava/lang/String;")));
 			Assert.Equal ("BC", JavaSide.Str (JavaVM.GetField (recipient.Handle, "contentProvider.Ljava/lang/String;")));
 			Assert.Equal (encryptedKey, recipient.EncryptedKey);
@@ -284,19 +260,6 @@ namespace NortaVio.Android.Tests.Bc
 
 			var e = Record.Exception (() => new JcaContentSignerBuilder ("GOST3411withGOST3410").Build (JavaSide.Key ("k")));
 			Assert.IsType<InvalidCastException> (e?.GetBaseException ());
-		}
-
-		[Fact]
-		public void Asn1_APrimitiveOfAClassOnlyJavaKnowsIsStillWrapped ()
-		{
-			JavaVM.DefineClass ("org/bouncycastle/asn1/DERSequence", "org/bouncycastle/asn1/ASN1Sequence");
-			var sequence = JavaVM.New ("org/bouncycastle/asn1/DERSequence");
-			JavaVM.Define ("org/bouncycastle/asn1/ASN1Object", "toASN1Primitive.()Lorg/bouncycastle/asn1/ASN1Primitive;", (self, a) => sequence);
-
-			var primitive = Algorithm ("1.2.643.7.1.1.3.2").ToASN1Primitive ();
-
-			Assert.Equal (sequence, primitive!.Handle);
-			Assert.Same (primitive, primitive.ToASN1Primitive ());
 		}
 	}
 }

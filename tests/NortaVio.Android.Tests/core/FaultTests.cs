@@ -1,6 +1,4 @@
 using System;
-using System.Linq;
-using System.Reflection;
 using Android.Runtime;
 using Com.Welvodex.Sdk.Auth;
 using Com.Welvodex.Sdk.Auth.Models;
@@ -11,8 +9,7 @@ using static NortaVio.Android.Tests.Core.Host;
 
 namespace NortaVio.Android.Tests.Core {
 
-	// The faults the sign-in jobs rest on: connectors and Invokers that must resolve, nulls crossing,
-	// SDK errors reaching the app.
+	// The faults the sign-in jobs rest on: nulls crossing, SDK errors reaching the app.
 	public class FaultTests {
 		const string A = "com/welvodex/sdk/auth/Auth";
 		const string InitId = "init.(Landroid/content/Context;Lcom/welvodex/sdk/auth/models/DssUser;Lcom/welvodex/sdk/auth/models/RegisterInfo;Lcom/welvodex/sdk/utils/Constants$KeyProtectionType;Ljava/lang/String;Lcom/welvodex/sdk/interfaces/SdkDssUserCallback;)V";
@@ -25,31 +22,6 @@ namespace NortaVio.Android.Tests.Core {
 			JavaVM.Define (A, "()V", (s, a) => null);
 			JavaVM.Define ("com/welvodex/sdk/auth/models/DssUser", "()V", (s, a) => null);
 			auth = new Auth ();
-		}
-
-		[Fact]
-		public void Every_connector_and_invoker_of_the_core_resolves ()
-		{
-			var asm = typeof (Auth).Assembly;
-			var core = asm.GetTypes ().Where (t => new [] { "Base", "Interfaces", "Auth", "Utils" }.Any (p => (t.Namespace ?? "").StartsWith ("Com.Welvodex.Sdk." + p)));
-			var missing = new System.Collections.Generic.List<string> ();
-			foreach (var t in core) {
-				var ra = t.GetCustomAttribute<RegisterAttribute> (false);
-				if (t.IsInterface && ra != null && asm.GetType (ra.Connector ?? "") is not { } inv)
-					missing.Add (t + " invoker " + ra.Connector);
-				const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
-				foreach (var m in t.GetMethods (all)) {
-					var c = m.GetCustomAttribute<RegisterAttribute> (false)?.Connector;
-					if (string.IsNullOrEmpty (c))
-						continue;
-					var parts = c.Split (':');
-					var owner = parts.Length > 1 ? Type.GetType (parts [1]) : t;
-					if (owner?.GetMethod (parts [0], BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, Type.EmptyTypes)?.Invoke (null, null) is not Delegate)
-						missing.Add (t + "." + m.Name + " " + c);
-				}
-			}
-			Assert.Empty (missing);
-			Assert.Throws<InvalidCastException> (() => Java.Lang.Object.GetObject<ISdkCallback> (JavaVM.New ("java/lang/Object"), JniHandleOwnership.TransferLocalRef));
 		}
 
 		[Fact]

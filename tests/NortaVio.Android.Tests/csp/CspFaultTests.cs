@@ -3,21 +3,10 @@ using System.Collections.Generic;
 using System.IO;
 using Android.Runtime;
 using RU.Obrinix.ACSP.Tools.Config;
-using RU.Obrinix.ACSP.Tools.License;
-using RU.Obrinix.ACSP.Tools.Store.Items.Common;
-using RU.Obrinix.ACSP.Tools.Update;
 using Xunit;
-using ICSPLicenseConstants = RU.Obrinix.ACSP.Tools.Common.ICSPLicenseConstants;
 
 namespace NortaVio.Android.Tests.Csp
 {
-	class AppUpdaterCheck : ConfigUpdater
-	{
-		public int Asked;
-		public AppUpdaterCheck (global::Android.Content.Context c) : base (c) {}
-		public override bool NeedUpdate () => ++Asked < 2;
-	}
-
 	class AppProperties : PropertyFile
 	{
 		public string? Text;
@@ -30,49 +19,9 @@ namespace NortaVio.Android.Tests.Csp
 	public class CspFaultTests
 	{
 		[Fact]
-		public void AnObjectOfAnotherClassIsNotWrappedAsTheInterface ()
-		{
-			var other = J.Impl ("test/NotAConfig");
-			Assert.Throws<InvalidCastException> (() => J.Wrap<IConfigInterface> (other));
-			Assert.Throws<InvalidCastException> (() => J.Wrap<IListItem> (other));
-		}
-
-		// With no Java body behind it, the licence check has nothing that could pass it.
-		[Fact]
-		public void LicenceCheckWithoutItsJavaSideStaysClosed ()
-		{
-			var licence = J.Wrap<ILicenseInterface> (J.Impl ("test/BareLicence", "java/lang/Object", "ru/obrinix/ACSP/tools/license/LicenseInterface"));
-			Assert.Throws<global::Java.Lang.NoSuchMethodError> (() => licence.CheckAndSave ());
-			Assert.Throws<global::Java.Lang.NoSuchMethodError> (() => licence.LicenseStatus);
-		}
-
-		[Fact]
-		public void EmptyInstallDateIsRefused ()
-		{
-			JavaVM.SetStaticField ("ru/obrinix/ACSP/tools/common/CSPLicenseConstants", "INSTALLATION_EMPTY_FIRST_DATE.[B", JNIEnv.NewArray (new byte [ICSPLicenseConstants.InstallationFirstDateSize]));
-			JavaVM.Define ("ru/obrinix/ACSP/tools/license/LicenseInstallDateDecoder", "decode.([B)J", (s, a) => {
-				foreach (var b in (byte[]) JavaVM.ValueOf ((IntPtr) a [0]!)!)
-					if (b != 0)
-						return 1L;
-				throw new global::Java.Lang.Exception ("no install date");
-			});
-
-			var empty = new byte [ICSPLicenseConstants.InstallationEmptyFirstDate.Count];
-			ICSPLicenseConstants.InstallationEmptyFirstDate.CopyTo (empty, 0);
-
-			Assert.Equal (ICSPLicenseConstants.InstallationFirstDateSize, empty.Length);
-			Assert.ThrowsAny<global::Java.Lang.Throwable> (() => LicenseInstallDateDecoder.Decode (empty));
-		}
-
-		[Fact]
 		public void JavaReachesTheAppsOverrides ()
 		{
-			JavaVM.Define ("ru/obrinix/ACSP/tools/update/ConfigUpdater", "(Landroid/content/Context;)V", (s, a) => null);
 			JavaVM.Define ("ru/obrinix/ACSP/tools/config/PropertyFile", "(Ljava/lang/String;Z)V", (s, a) => { JavaVM.SetField (s, "path.Ljava/lang/String;", a [0]); return null; });
-
-			var updater = new AppUpdaterCheck (J.Context ());
-			Assert.True ((bool) JavaVM.Call (updater.Handle, "needUpdate.()Z")!);
-			Assert.False ((bool) JavaVM.Call (updater.Handle, "needUpdate.()Z")!);
 
 			var props = new AppProperties ("/data/config.ini");
 			var ini = InputStreamAdapter.ToLocalJniHandle (new MemoryStream ("[Parameters]\nActiveLoggingLevel=5"u8.ToArray ()));

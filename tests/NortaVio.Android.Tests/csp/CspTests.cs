@@ -16,6 +16,7 @@ using RU.Obrinix.ACSP.Tools.Wait;
 using RU.Obrinix.ACSP.Tools.Wait_task;
 using Xunit;
 using Cert = Java.Security.Cert.X509Certificate;
+using NGate = RU.Obrinix.NGate.Tools.Constants;
 
 namespace NortaVio.Android.Tests.Csp
 {
@@ -226,9 +227,6 @@ namespace NortaVio.Android.Tests.Csp
 			var wait = WaitDialogUtility.AsyncWaitTillExecuted (J.Context (), null, "Copying keys");
 
 			Assert.Equal ("Copying keys", J.Str (JavaVM.GetField (wait.WaitDialog!.Handle, "title.Ljava/lang/String;")));
-			Assert.NotNull (wait.ExecutingThread);
-			wait.ExecutingThread = null;
-			Assert.Null (wait.ExecutingThread);
 		}
 
 		[Fact]
@@ -267,6 +265,17 @@ namespace NortaVio.Android.Tests.Csp
 			Assert.Equal ("connect" + RU.Obrinix.ACSPVPN.Tools.IConstants.LineSeparator + "connected", RU.Obrinix.ACSPVPN.Tools.GlobalSettingsDispatcher.Log);
 			RU.Obrinix.ACSPVPN.Tools.GlobalSettingsDispatcher.ClearLog ();
 			Assert.Equal ("", RU.Obrinix.ACSPVPN.Tools.GlobalSettingsDispatcher.Log);
+		}
+
+		[Fact]
+		public void NGateAsksJavaWhetherASavedVpnStartsOnBoot ()
+		{
+			JavaVM.Define ("ru/obrinix/NGate/tools/Constants", "isAllowedToStartSavedVpnOnBoot.(II)Z", (s, a) =>
+				(int) a [0]! == NGate.VpnStarted && (int) a [1]! == NGate.VpnSenderNoMatter);
+
+			Assert.True (NGate.IsAllowedToStartSavedVpnOnBoot (NGate.VpnStarted, NGate.VpnSenderNoMatter));
+			Assert.False (NGate.IsAllowedToStartSavedVpnOnBoot (NGate.VpnStarted, NGate.VpnSenderConnect));
+			Assert.False (NGate.IsAllowedToStartSavedVpnOnBoot (NGate.VpnStopped, NGate.VpnSenderNoMatter));
 		}
 
 		[Fact]

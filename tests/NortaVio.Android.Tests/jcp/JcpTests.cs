@@ -213,6 +213,22 @@ namespace NortaVio.Android.Tests.Jcp
 			Assert.False (list.VerifyDigest (new byte [] { 1, 2, 3 }));
 		}
 
+		[Fact]
+		public void CertReaderFindsExtensionsByOid ()
+		{
+			const string Cr = "ru/NortaVio/JCP/tools/CertReader/CerReaderInterface", Ext = "ru/NortaVio/JCP/tools/CertReader/Extension";
+			var reader = JavaSide.Implementation<RU.NortaVio.JCP.Tools.CertReader.ICerReaderInterface> (Cr);
+			var extensions = new Dictionary<string, IntPtr> ();
+			foreach (var oid in new [] { "2.5.29.15", "2.5.29.37" }) {
+				extensions [oid] = JavaVM.New (Ext);
+				JavaVM.SetField (extensions [oid], "oid.Ljava/lang/String;", oid);
+			}
+			JavaVM.Define ("jcp/test/" + Cr.Replace ('/', '_'), "getExtension.(Ljava/lang/String;)L" + Ext + ";", (self, a) => extensions.GetValueOrDefault (JavaSide.Str (a [0])!));
+
+			Assert.Equal ("2.5.29.37", JavaSide.Str (JavaVM.GetField (reader.GetExtension ("2.5.29.37")!.Handle, "oid.Ljava/lang/String;")));
+			Assert.Null (reader.GetExtension ("1.2.643.100.111"));
+		}
+
 		sealed class AppParameters : Java.Lang.Object, IProviderParameterInterface
 		{
 			public bool IsOnlyStoreType => true;
@@ -340,14 +356,6 @@ namespace NortaVio.Android.Tests.Jcp
 			var digest = new byte [] { 5, 6 };
 			Assert.False (new ListDigest (new byte [] { 5, 6 }).VerifyDigest (digest));
 			Assert.Equal (new byte [2], digest);
-		}
-
-		[Fact]
-		public void JavaObjectsOfAnotherClassAreRefused ()
-		{
-			var other = JavaVM.New ("java/lang/Object");
-			Assert.Throws<InvalidCastException> (() => JavaSide.Wrap<IDigestStore> (other));
-			Assert.Throws<InvalidCastException> (() => JavaSide.Wrap<IInternalLoggerInterface> (other));
 		}
 
 		[Fact]

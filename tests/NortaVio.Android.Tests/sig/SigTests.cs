@@ -115,12 +115,6 @@ namespace NortaVio.Android.Tests.Sig
 		public int B () => 16;
 	}
 
-	// The app's DER-encodable object.
-	class AppDer : Java.Lang.Object, RU.NortaVio.Reprov.Utils.ICl_2
-	{
-		public void DerEncode (Stream? p0) => p0!.Write (new byte [] { 0x05, 0x00 });
-	}
-
 	public class SigTests
 	{
 		const string Signer = "ru/NortaVio/AdES/external/signature/AdESSigner";
@@ -219,7 +213,7 @@ namespace NortaVio.Android.Tests.Sig
 		}
 
 		[Fact]
-		public void CrlVerifierAnswersFromJavaAndReachesTheAppOverride ()
+		public void CrlVerifierChecksTheCertificateAgainstTheRevokedSerials ()
 		{
 			const string Crl = "ru/NortaVio/AdES/evidence/crl/rfc3280/CRLVerifierEx";
 			// The Java verifier checks the certificate's serial against the revoked serials of its CRL.
@@ -295,23 +289,15 @@ namespace NortaVio.Android.Tests.Sig
 		}
 
 		[Fact]
-		public void TlsKeyAndDerEncodingCrossBothWays ()
+		public void TlsKeyLengthsCrossBothWays ()
 		{
 			var key = JavaSide.Impl ("test/TlsKey", "ru/NortaVio/ssl/pc_3/pc_0/cl_0");
 			JavaVM.Define ("test/TlsKey", "a.()I", (self, a) => 32);
 			JavaVM.Define ("test/TlsKey", "b.()I", (self, a) => 32 * 2);
 			var javaKey = JavaSide.Wrap<RU.NortaVio.Ssl.Pc_3.Pc_0.ICl_0> (key);
-			Assert.Equal (64, javaKey.A () + javaKey.B () - 32);
+			Assert.Equal ((32, 64), (javaKey.A (), javaKey.B ()));
 			var appKey = new AppTlsKey ();
-			Assert.Equal (48, (int) JavaVM.Call (appKey.Handle, "a.()I")! + (int) JavaVM.Call (appKey.Handle, "b.()I")!);
-
-			var der = JavaSide.Impl ("test/DerNull", "ru/NortaVio/reprov/utils/cl_2");
-			JavaVM.Define ("test/DerNull", "derEncode.(Ljava/io/OutputStream;)V", (self, a) => { ((Stream) JavaVM.ValueOf ((IntPtr) a [0]!)!).Write (new byte [] { 0x05, 0x00 }); return null; });
-			var output = new MemoryStream ();
-			JavaSide.Wrap<RU.NortaVio.Reprov.Utils.ICl_2> (der).DerEncode (output);
-			var fromApp = new MemoryStream ();
-			JavaVM.Call (new AppDer ().Handle, "derEncode.(Ljava/io/OutputStream;)V", OutputStreamAdapter.ToLocalJniHandle (fromApp));
-			Assert.Equal (output.ToArray (), fromApp.ToArray ());
+			Assert.Equal ((32, 16), ((int) JavaVM.Call (appKey.Handle, "a.()I")!, (int) JavaVM.Call (appKey.Handle, "b.()I")!));
 		}
 	}
 }

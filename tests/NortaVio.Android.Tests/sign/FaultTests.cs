@@ -36,16 +36,18 @@ namespace NortaVio.Android.Tests.Sign
 
 		const string CertList = "getCertList.(Landroid/content/Context;Ljava/lang/String;Lcom/welvodex/sdk/interfaces/SdkCertificateListCallback;)V";
 
-		// Java reaches a managed method through its [Register]: the handler the connector names must take
-		// the JNI signature's arguments, one for one and of the same kind.
+		// Java reaches a managed method through its [Register]: the handler the connector names must exist
+		// and take the JNI signature's arguments, one for one and of the same kind; each interface has its Invoker.
 		[Fact]
 		public void EveryRegisterMatchesTheHandlerItsConnectorNames ()
 		{
 			var asm = typeof (Com.Welvodex.Sdk.Sign.Sign).Assembly;
-			var spaces = new [] { "Com.Welvodex.Sdk.Sign", "Com.Welvodex.Sdk.Cert", "Com.Welvodex.Sdk.Docs", "Com.Welvodex.Sdk.Policy", "Com.Welvodex.Sdk.Interfaces" };
+			var spaces = new [] { "Base", "Interfaces", "Auth", "Utils", "Sign", "Cert", "Docs", "Policy" }.Select (s => "Com.Welvodex.Sdk." + s);
 			var bad = new List<string> ();
 			int checkedCount = 0;
 			foreach (var t in asm.GetTypes ().Where (t => spaces.Any (s => t.Namespace?.StartsWith (s) == true))) {
+				if (t.IsInterface && t.GetCustomAttribute<RegisterAttribute> (false) is { } ir && asm.GetType (ir.Connector ?? "") == null)
+					bad.Add ($"{t.Name}: no Invoker {ir.Connector}");
 				foreach (var m in t.GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)) {
 					var ra = m.GetCustomAttribute<RegisterAttribute> ();
 					if (ra?.Signature == null || string.IsNullOrEmpty (ra.Connector))

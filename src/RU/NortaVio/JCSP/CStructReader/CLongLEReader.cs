@@ -34,17 +34,6 @@ namespace RU.NortaVio.JCSP.CStructReader {
 
 		protected CLongLEReader (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-		public unsafe CLongLEReader () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			if (Handle != IntPtr.Zero)
-				return;
-
-			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
-		}
-
 		static Delegate cb_getAlign;
 #pragma warning disable 0169
 		static Delegate GetGetAlignHandler ()

@@ -34,20 +34,6 @@ namespace RU.NortaVio.JCSP.CStructReader {
 		{
 		}
 
-		[Register (".ctor", "()V", "")]
-		public unsafe CryptPinMetaStructure () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			if (Handle != IntPtr.Zero)
-				return;
-
-			try {
-				var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
-				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
-			} finally {
-			}
-		}
-
 		static Delegate? cb_getUnionType;
 #pragma warning disable 0169
 		static Delegate GetGetUnionTypeHandler ()

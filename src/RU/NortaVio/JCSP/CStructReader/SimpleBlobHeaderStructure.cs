@@ -33,19 +33,5 @@ namespace RU.NortaVio.JCSP.CStructReader {
 		protected SimpleBlobHeaderStructure (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
-
-		[Register (".ctor", "()V", "")]
-		public unsafe SimpleBlobHeaderStructure () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			if (Handle != IntPtr.Zero)
-				return;
-
-			try {
-				var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
-				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
-			} finally {
-			}
-		}
 	}
 }
