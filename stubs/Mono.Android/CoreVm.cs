@@ -359,7 +359,8 @@ namespace Android.Runtime
 				body (self, args);
 				return;
 			}
-			if (declaringClass == "java/lang/Object" || signature == "()V" && o.Class.Managed == null)
+			// java.lang.Object, and an app's own class (its Java callable wrapper), construct without a body.
+			if (declaringClass == "java/lang/Object" || o.Class.Name == declaringClass && o.Class.Managed != null && IsAppType (o.Class.Managed))
 				return;
 			throw new Java.Lang.NoSuchMethodError (declaringClass + ".<init>" + signature);
 		}
