@@ -12,7 +12,7 @@ namespace Java.Interop
 		JniPeerMembers JniPeerMembers { get; }
 	}
 
-	public enum JniObjectReferenceType { Invalid = 0, Local = 1, Global = 2, WeakGlobal = 3 }
+	public enum JniObjectReferenceType { Invalid = 0, Local = 1, Global = 2 }
 
 	public struct JniObjectReference
 	{
@@ -28,11 +28,10 @@ namespace Java.Interop
 
 		// Local and global references share the handle in the stand-in VM: nothing to release.
 		public static void Dispose (ref JniObjectReference reference) => reference = default;
-		public static void Dispose (ref JniObjectReference reference, JniObjectReferenceOptions options) => reference = default;
 	}
 
 	[Flags]
-	public enum JniObjectReferenceOptions { None = 0, Copy = 1, CopyAndDispose = 3, CopyAndDoNotRegister = 5 }
+	public enum JniObjectReferenceOptions { None = 0 }
 
 	[StructLayout (LayoutKind.Explicit)]
 	public struct JniArgumentValue
@@ -64,9 +63,7 @@ namespace Java.Interop
 	{
 		internal readonly string name;
 		internal JniType (string name) { this.name = name; }
-		public string Name => name;
 		public JniObjectReference PeerReference => new JniObjectReference (JavaVM.ClassHandle (name), JniObjectReferenceType.Global);
-		public Type? GetManagedPeerType () => JavaVM.ManagedTypeOf (name);
 	}
 
 	public class JniPeerMembers
@@ -111,34 +108,21 @@ namespace Java.Interop
 		public void InvokeVirtualVoidMethod (string id, IJavaPeerable self, JniArgumentValue* p) => Virtual (id, self, p);
 		public bool InvokeVirtualBooleanMethod (string id, IJavaPeerable self, JniArgumentValue* p) => (bool) Virtual (id, self, p)!;
 		public sbyte InvokeVirtualSByteMethod (string id, IJavaPeerable self, JniArgumentValue* p) => (sbyte) Virtual (id, self, p)!;
-		public char InvokeVirtualCharMethod (string id, IJavaPeerable self, JniArgumentValue* p) => (char) Virtual (id, self, p)!;
-		public short InvokeVirtualInt16Method (string id, IJavaPeerable self, JniArgumentValue* p) => (short) Virtual (id, self, p)!;
 		public int InvokeVirtualInt32Method (string id, IJavaPeerable self, JniArgumentValue* p) => (int) Virtual (id, self, p)!;
 		public long InvokeVirtualInt64Method (string id, IJavaPeerable self, JniArgumentValue* p) => (long) Virtual (id, self, p)!;
-		public float InvokeVirtualSingleMethod (string id, IJavaPeerable self, JniArgumentValue* p) => (float) Virtual (id, self, p)!;
-		public double InvokeVirtualDoubleMethod (string id, IJavaPeerable self, JniArgumentValue* p) => (double) Virtual (id, self, p)!;
 		public JniObjectReference InvokeVirtualObjectMethod (string id, IJavaPeerable self, JniArgumentValue* p) => new JniObjectReference ((IntPtr) Virtual (id, self, p)!);
 
 		public void InvokeAbstractVoidMethod (string id, IJavaPeerable self, JniArgumentValue* p) => Virtual (id, self, p);
 		public bool InvokeAbstractBooleanMethod (string id, IJavaPeerable self, JniArgumentValue* p) => (bool) Virtual (id, self, p)!;
 		public sbyte InvokeAbstractSByteMethod (string id, IJavaPeerable self, JniArgumentValue* p) => (sbyte) Virtual (id, self, p)!;
-		public char InvokeAbstractCharMethod (string id, IJavaPeerable self, JniArgumentValue* p) => (char) Virtual (id, self, p)!;
-		public short InvokeAbstractInt16Method (string id, IJavaPeerable self, JniArgumentValue* p) => (short) Virtual (id, self, p)!;
 		public int InvokeAbstractInt32Method (string id, IJavaPeerable self, JniArgumentValue* p) => (int) Virtual (id, self, p)!;
+		public char InvokeAbstractCharMethod (string id, IJavaPeerable self, JniArgumentValue* p) => (char) Virtual (id, self, p)!;
 		public long InvokeAbstractInt64Method (string id, IJavaPeerable self, JniArgumentValue* p) => (long) Virtual (id, self, p)!;
-		public float InvokeAbstractSingleMethod (string id, IJavaPeerable self, JniArgumentValue* p) => (float) Virtual (id, self, p)!;
-		public double InvokeAbstractDoubleMethod (string id, IJavaPeerable self, JniArgumentValue* p) => (double) Virtual (id, self, p)!;
 		public JniObjectReference InvokeAbstractObjectMethod (string id, IJavaPeerable self, JniArgumentValue* p) => new JniObjectReference ((IntPtr) Virtual (id, self, p)!);
 
 		public void InvokeNonvirtualVoidMethod (string id, IJavaPeerable self, JniArgumentValue* p) => Nonvirtual (id, self, p);
 		public bool InvokeNonvirtualBooleanMethod (string id, IJavaPeerable self, JniArgumentValue* p) => (bool) Nonvirtual (id, self, p)!;
-		public sbyte InvokeNonvirtualSByteMethod (string id, IJavaPeerable self, JniArgumentValue* p) => (sbyte) Nonvirtual (id, self, p)!;
-		public char InvokeNonvirtualCharMethod (string id, IJavaPeerable self, JniArgumentValue* p) => (char) Nonvirtual (id, self, p)!;
-		public short InvokeNonvirtualInt16Method (string id, IJavaPeerable self, JniArgumentValue* p) => (short) Nonvirtual (id, self, p)!;
 		public int InvokeNonvirtualInt32Method (string id, IJavaPeerable self, JniArgumentValue* p) => (int) Nonvirtual (id, self, p)!;
-		public long InvokeNonvirtualInt64Method (string id, IJavaPeerable self, JniArgumentValue* p) => (long) Nonvirtual (id, self, p)!;
-		public float InvokeNonvirtualSingleMethod (string id, IJavaPeerable self, JniArgumentValue* p) => (float) Nonvirtual (id, self, p)!;
-		public double InvokeNonvirtualDoubleMethod (string id, IJavaPeerable self, JniArgumentValue* p) => (double) Nonvirtual (id, self, p)!;
 		public JniObjectReference InvokeNonvirtualObjectMethod (string id, IJavaPeerable self, JniArgumentValue* p) => new JniObjectReference ((IntPtr) Nonvirtual (id, self, p)!);
 	}
 
@@ -153,11 +137,8 @@ namespace Java.Interop
 		public bool InvokeBooleanMethod (string id, JniArgumentValue* p) => (bool) Invoke (id, p)!;
 		public sbyte InvokeSByteMethod (string id, JniArgumentValue* p) => (sbyte) Invoke (id, p)!;
 		public char InvokeCharMethod (string id, JniArgumentValue* p) => (char) Invoke (id, p)!;
-		public short InvokeInt16Method (string id, JniArgumentValue* p) => (short) Invoke (id, p)!;
 		public int InvokeInt32Method (string id, JniArgumentValue* p) => (int) Invoke (id, p)!;
 		public long InvokeInt64Method (string id, JniArgumentValue* p) => (long) Invoke (id, p)!;
-		public float InvokeSingleMethod (string id, JniArgumentValue* p) => (float) Invoke (id, p)!;
-		public double InvokeDoubleMethod (string id, JniArgumentValue* p) => (double) Invoke (id, p)!;
 		public JniObjectReference InvokeObjectMethod (string id, JniArgumentValue* p) => new JniObjectReference ((IntPtr) Invoke (id, p)!);
 	}
 
@@ -171,12 +152,9 @@ namespace Java.Interop
 
 		public bool GetBooleanValue (string id, IJavaPeerable self) => (bool) Get (id, self)!;
 		public sbyte GetSByteValue (string id, IJavaPeerable self) => (sbyte) Get (id, self)!;
-		public char GetCharValue (string id, IJavaPeerable self) => (char) Get (id, self)!;
 		public short GetInt16Value (string id, IJavaPeerable self) => (short) Get (id, self)!;
 		public int GetInt32Value (string id, IJavaPeerable self) => (int) Get (id, self)!;
 		public long GetInt64Value (string id, IJavaPeerable self) => (long) Get (id, self)!;
-		public float GetSingleValue (string id, IJavaPeerable self) => (float) Get (id, self)!;
-		public double GetDoubleValue (string id, IJavaPeerable self) => (double) Get (id, self)!;
 		public JniObjectReference GetObjectValue (string id, IJavaPeerable self) => new JniObjectReference ((IntPtr) Get (id, self)!);
 
 		public void SetValue (string id, IJavaPeerable self, bool value) => Set (id, self, value);
@@ -200,12 +178,8 @@ namespace Java.Interop
 
 		public bool GetBooleanValue (string id) => (bool) Get (id)!;
 		public sbyte GetSByteValue (string id) => (sbyte) Get (id)!;
-		public char GetCharValue (string id) => (char) Get (id)!;
 		public short GetInt16Value (string id) => (short) Get (id)!;
 		public int GetInt32Value (string id) => (int) Get (id)!;
-		public long GetInt64Value (string id) => (long) Get (id)!;
-		public float GetSingleValue (string id) => (float) Get (id)!;
-		public double GetDoubleValue (string id) => (double) Get (id)!;
 		public JniObjectReference GetObjectValue (string id) => new JniObjectReference ((IntPtr) Get (id)!);
 
 		public void SetValue (string id, bool value) => Set (id, value);

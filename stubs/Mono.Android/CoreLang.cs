@@ -51,8 +51,6 @@ namespace Java.Lang
 		public static IJavaObject? GetObject (IntPtr handle, JniHandleOwnership transfer, Type type)
 			=> JavaVM.GetPeer (handle, type);
 
-		public Class Class => GetObject<Class> (JNIEnv.GetObjectClass (handle), JniHandleOwnership.TransferLocalRef)!;
-
 		public void Dispose ()
 		{
 			Dispose (true);
@@ -73,11 +71,6 @@ namespace Java.Lang
 
 		public override int GetHashCode () => (int) JavaVM.Call (handle, "hashCode.()I")!;
 
-		public static implicit operator Object? (string? value) => value == null ? null : new String (value);
-		public static implicit operator Object (int value) => new Integer (value);
-		public static implicit operator Object (long value) => new Long (value);
-		public static implicit operator Object (bool value) => new Boolean (value);
-		public static explicit operator string? (Object? value) => value?.ToString ();
 	}
 
 	[Register ("java/lang/Throwable", DoNotGenerateAcw = true)]
@@ -134,9 +127,6 @@ namespace Java.Lang
 				return base.Message;
 			}
 		}
-
-		public static Throwable? FromException (System.Exception? e)
-			=> e == null ? null : e as Throwable ?? new Throwable (e.Message);
 
 		public void Dispose ()
 		{
@@ -204,30 +194,11 @@ namespace Java.Lang
 		public NoSuchFieldError (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 
-	[Register ("java/lang/CharSequence", "", "Java.Lang.ICharSequenceInvoker")]
-	public partial interface ICharSequence : IJavaObject, IJavaPeerable {}
-
 	[Register ("java/lang/Comparable", "", "Java.Lang.IComparableInvoker")]
 	public partial interface IComparable : IJavaObject, IJavaPeerable {}
 
 	[Register ("java/lang/Cloneable", "", "Java.Lang.ICloneableInvoker")]
 	public partial interface ICloneable : IJavaObject, IJavaPeerable {}
-
-	[Register ("java/lang/Iterable", "", "Java.Lang.IIterableInvoker")]
-	public partial interface IIterable : IJavaObject, IJavaPeerable {}
-
-	[Register ("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]
-	public partial interface IRunnable : IJavaObject, IJavaPeerable
-	{
-		[Register ("run", "()V", "GetRunHandler:Java.Lang.IRunnableInvoker, Mono.Android")]
-		void Run ();
-	}
-
-	[Register ("java/lang/CharSequence", DoNotGenerateAcw = true)]
-	internal sealed class ICharSequenceInvoker : Object, ICharSequence
-	{
-		public ICharSequenceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-	}
 
 	[Register ("java/lang/Comparable", DoNotGenerateAcw = true)]
 	internal sealed class IComparableInvoker : Object, IComparable
@@ -241,36 +212,12 @@ namespace Java.Lang
 		public ICloneableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 
-	[Register ("java/lang/Iterable", DoNotGenerateAcw = true)]
-	internal sealed class IIterableInvoker : Object, IIterable
-	{
-		public IIterableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-	}
-
-	[Register ("java/lang/Runnable", DoNotGenerateAcw = true)]
-	internal sealed class IRunnableInvoker : Object, IRunnable
-	{
-		public IRunnableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-		public void Run () => JavaVM.Call (Handle, "run.()V");
-
-		static Delegate? cb_run;
-		static Delegate GetRunHandler () => cb_run ??= new Action<IntPtr, IntPtr> ((env, self) => GetObject<IRunnable> (self, JniHandleOwnership.DoNotTransfer)!.Run ());
-	}
-
 	[Register ("java/lang/String", DoNotGenerateAcw = true)]
-	public sealed class String : Object, ICharSequence, IComparable
+	public sealed class String : Object, IComparable
 	{
 		public String (string value) : base (JNIEnv.NewString (value), JniHandleOwnership.TransferLocalRef) {}
 		public String (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 		public override string ToString () => (string) JavaVM.ValueOf (Handle)!;
-	}
-
-	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
-	public sealed class Class : Object
-	{
-		public Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-		public string Name => JavaVM.ClassNameOfClass (Handle).Replace ('/', '.');
-		public override string ToString () => "class " + Name;
 	}
 
 	// The VM holds an enum constant's name as its value; its static fields are set by the Java side.
@@ -306,14 +253,6 @@ namespace Java.Lang
 		public Integer (int value) : base (JavaVM.NewObject ("java/lang/Integer", value), JniHandleOwnership.TransferLocalRef) {}
 		public Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 		public static explicit operator int (Integer value) => value.IntValue ();
-	}
-
-	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
-	public sealed class Long : Number, IComparable
-	{
-		public Long (long value) : base (JavaVM.NewObject ("java/lang/Long", value), JniHandleOwnership.TransferLocalRef) {}
-		public Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-		public static explicit operator long (Long value) => value.LongValue ();
 	}
 
 	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]

@@ -7,7 +7,7 @@ using Java.Interop;
 
 namespace Android.Runtime
 {
-	public enum JniHandleOwnership { DoNotTransfer = 0, TransferLocalRef = 1, TransferGlobalRef = 2, DoNotRegister = 16 }
+	public enum JniHandleOwnership { DoNotTransfer = 0, TransferLocalRef = 1 }
 
 	public interface IJavaObject : IDisposable
 	{
@@ -23,7 +23,6 @@ namespace Android.Runtime
 		public string? Signature { get; set; }
 		public string? Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	public class XAPeerMembers : JniPeerMembers
@@ -67,28 +66,22 @@ namespace Android.Runtime
 		public static IntPtr Handle => (IntPtr) 1;
 
 		public static IntPtr NewString (string? text) => text == null ? IntPtr.Zero : JavaVM.NewObject ("java/lang/String", text);
-		public static IntPtr NewString (Java.Lang.ICharSequence? text) => text == null ? IntPtr.Zero : NewString (text.ToString ());
 		public static string? GetString (IntPtr handle, JniHandleOwnership transfer)
 			=> handle == IntPtr.Zero ? null : JavaVM.ValueOf (handle) as string ?? Java.Lang.Object.GetObject<Java.Lang.Object> (handle, transfer)?.ToString ();
 
 		public static void DeleteLocalRef (IntPtr handle) {}
 		public static void DeleteGlobalRef (IntPtr handle) {}
-		public static void DeleteWeakGlobalRef (IntPtr handle) {}
 		public static IntPtr NewGlobalRef (IntPtr handle) => handle;
-		public static IntPtr NewLocalRef (IntPtr handle) => handle;
 
 		public static IntPtr ToLocalJniHandle (IJavaObject? value) => value == null ? IntPtr.Zero : value.Handle;
-		public static IntPtr ToJniHandle (IJavaObject? value) => value == null ? IntPtr.Zero : value.Handle;
 
 		public static IntPtr FindClass (string className) => JavaVM.ClassHandle (className.Replace ('.', '/'));
-		public static IntPtr FindClass (Type type) => JavaVM.ClassHandle (GetJniName (type));
 		public static IntPtr GetObjectClass (IntPtr handle) => JavaVM.ClassHandle (JavaVM.ClassNameOf (handle));
 		public static bool IsInstanceOf (IntPtr handle, IntPtr klass) => handle != IntPtr.Zero && JavaVM.IsInstanceOf (handle, klass);
 		public static string? GetClassNameFromInstance (IntPtr handle) => handle == IntPtr.Zero ? null : JavaVM.ClassNameOf (handle).Replace ('/', '.');
 		public static string GetJniName (Type type) => JavaVM.JniNameOf (type);
 
 		public static IntPtr GetMethodID (IntPtr klass, string name, string signature) => JavaVM.MethodId (name, signature);
-		public static IntPtr GetStaticMethodID (IntPtr klass, string name, string signature) => JavaVM.MethodId (name, signature);
 
 		static object? Call (IntPtr self, IntPtr method, JValue* args)
 		{
@@ -105,8 +98,6 @@ namespace Android.Runtime
 		public static int CallIntMethod (IntPtr self, IntPtr method, JValue* args) => (int) Call (self, method, args)!;
 		public static long CallLongMethod (IntPtr self, IntPtr method) => (long) Call (self, method, null)!;
 		public static long CallLongMethod (IntPtr self, IntPtr method, JValue* args) => (long) Call (self, method, args)!;
-		public static sbyte CallByteMethod (IntPtr self, IntPtr method) => (sbyte) Call (self, method, null)!;
-		public static sbyte CallByteMethod (IntPtr self, IntPtr method, JValue* args) => (sbyte) Call (self, method, args)!;
 
 		public static IntPtr StartCreateInstance (string jniClassName, string signature, params JValue [] args)
 			=> JavaVM.NewObject (jniClassName, null);
@@ -117,9 +108,6 @@ namespace Android.Runtime
 			fixed (JValue* p = args)
 				JavaVM.Construct (instance, JavaVM.ClassNameOf (instance), signature, JavaVM.Args (signature, (JniArgumentValue*) p));
 		}
-
-		// Java-side registration of the natives of an app's class: the stand-in resolves connectors when Java calls.
-		public static void RegisterJniNatives (IntPtr typeName_ptr, int typeName_len, IntPtr jniClass, IntPtr methods_ptr, int methods_len) {}
 
 		// Arrays: a Java array holds a host array (primitives) or handles (objects).
 		public static IntPtr NewArray<T> (T []? array) => array == null ? IntPtr.Zero : JavaVM.NewArray (typeof (T), array);
@@ -148,6 +136,5 @@ namespace Android.Runtime
 			if (src == null || dest == IntPtr.Zero) return;
 			JavaVM.CopyToArray (elementType, src, dest);
 		}
-		public static int GetArrayLength (IntPtr handle) => ((Array) JavaVM.ValueOf (handle)!).Length;
 	}
 }

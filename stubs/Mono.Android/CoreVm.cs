@@ -145,8 +145,6 @@ namespace Android.Runtime
 
 		internal static string ClassNameOf (IntPtr handle) => Get (handle).Class.Name;
 
-		internal static string ClassNameOfClass (IntPtr klass) => ((JClass) Get (klass).Value!).Name;
-
 		// An element of a Java collection: primitives boxed as java.lang objects, arrays as Java arrays.
 		internal static IntPtr Box (object? v) => v switch {
 			int i => NewObject ("java/lang/Integer", i),
@@ -164,11 +162,6 @@ namespace Android.Runtime
 		internal static IntPtr ClassHandle (string jniClass)
 		{
 			lock (gate) return GetClass (jniClass).Handle;
-		}
-
-		internal static Type? ManagedTypeOf (string jniClass)
-		{
-			lock (gate) return GetClass (jniClass).Managed;
 		}
 
 		internal static bool IsInstanceOf (IntPtr handle, IntPtr klass)
