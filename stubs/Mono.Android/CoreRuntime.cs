@@ -111,9 +111,8 @@ namespace Android.Runtime
 
 		// Arrays: a Java array holds a host array (primitives) or handles (objects).
 		public static IntPtr NewArray<T> (T []? array) => array == null ? IntPtr.Zero : JavaVM.NewArray (typeof (T), array);
-		public static IntPtr NewArray (Array? array, Type elementType) => array == null ? IntPtr.Zero : JavaVM.NewArray (elementType, array);
-		public static T []? GetArray<T> (IntPtr handle) => handle == IntPtr.Zero ? null : (T []) JavaVM.ArrayToHost (handle, typeof (T));
-		public static T []? GetArray<T> (IntPtr handle, JniHandleOwnership transfer) => GetArray<T> (handle);
+		public static T []? GetArray<T> (IntPtr handle) => (T []?) GetArray (handle, JniHandleOwnership.DoNotTransfer, typeof (T));
+		public static T []? GetArray<T> (IntPtr handle, JniHandleOwnership transfer) => (T []?) GetArray (handle, transfer, typeof (T));
 		public static Array? GetArray (IntPtr handle, JniHandleOwnership transfer, Type elementType)
 			=> handle == IntPtr.Zero ? null : JavaVM.ArrayToHost (handle, elementType);
 		public static void CopyArray<T> (IntPtr src, T [] dest)
@@ -125,16 +124,6 @@ namespace Android.Runtime
 		{
 			if (src == null || dest == IntPtr.Zero) return;
 			JavaVM.CopyToArray (typeof (T), src, dest);
-		}
-		public static void CopyArray (IntPtr src, Array dest, Type elementType)
-		{
-			if (src == IntPtr.Zero || dest == null) return;
-			Array.Copy (JavaVM.ArrayToHost (src, elementType), dest, dest.Length);
-		}
-		public static void CopyArray (Array? src, Type elementType, IntPtr dest)
-		{
-			if (src == null || dest == IntPtr.Zero) return;
-			JavaVM.CopyToArray (elementType, src, dest);
 		}
 	}
 }

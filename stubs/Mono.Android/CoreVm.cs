@@ -585,8 +585,6 @@ namespace Android.Runtime
 			return "[L" + (ra?.Name ?? "java/lang/Object") + ";";
 		}
 
-		static bool IsPrimitive (Type t) => t.IsPrimitive;
-
 		internal static IntPtr NewArray (Type element, Array array)
 		{
 			var h = NewObject (ArrayClass (element), null);
@@ -597,7 +595,7 @@ namespace Android.Runtime
 		internal static void CopyToArray (Type element, Array src, IntPtr dest)
 		{
 			var o = Get (dest);
-			if (IsPrimitive (element)) {
+			if (element.IsPrimitive) {
 				var copy = Array.CreateInstance (element == typeof (byte) ? typeof (sbyte) : element, src.Length);
 				if (element == typeof (byte))
 					Buffer.BlockCopy (src, 0, copy, 0, src.Length);
@@ -617,7 +615,7 @@ namespace Android.Runtime
 		internal static Array ArrayToHost (IntPtr handle, Type element)
 		{
 			var v = Get (handle).Value;
-			if (IsPrimitive (element)) {
+			if (element.IsPrimitive) {
 				var src = (Array) v!;
 				var dest = Array.CreateInstance (element, src.Length);
 				if (element == typeof (byte) || element == typeof (sbyte))
@@ -642,7 +640,7 @@ namespace Android.Runtime
 				return JNIEnv.GetString (h, JniHandleOwnership.DoNotTransfer);
 			if (t.IsArray)
 				return ArrayToHost (h, t.GetElementType ()!);
-			if (t.IsPrimitive || t == typeof (decimal))
+			if (t.IsPrimitive)
 				return Convert.ChangeType (Get (h).Value, t);
 			if (t == typeof (object) && Get (h).Value is object hv && (hv is string || hv is ValueType))
 				return hv;
