@@ -12,7 +12,7 @@ namespace RU.NortaVio.JCP.ASN.CertificateExtensions
 	/// <java-name>
 	/// ru/NortaVio/JCP/ASN/CertificateExtensions/EDIPartyName$nameAssigner
 	/// </java-name>
-	[global::Android.Runtime.Register ("ru/NortaVio/JCP/ASN/CertificateExtensions/EDIPartyName_nameAssigner", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("ru/NortaVio/JCP/ASN/CertificateExtensions/EDIPartyName$nameAssigner", DoNotGenerateAcw=true)]
 	public partial class EDIPartyName_nameAssigner : global::Com.Garlabex.Asn1j.Runtime.Asn1Choice {
 
 		[global::Android.Runtime.Register ("TAG")]
@@ -345,7 +345,7 @@ namespace RU.NortaVio.JCP.ASN.CertificateExtensions
 		/// The JNI type name must match the Register attribute on the class. Every field, method
 		/// and constructor lookup here goes through this object.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("ru/NortaVio/JCP/ASN/CertificateExtensions/EDIPartyName_nameAssigner", typeof (EDIPartyName_nameAssigner));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("ru/NortaVio/JCP/ASN/CertificateExtensions/EDIPartyName$nameAssigner", typeof (EDIPartyName_nameAssigner));
 	}
 }
 #pragma warning restore 1591
