@@ -128,7 +128,7 @@ namespace RU.NortaVio.JCP.ASN.Gost_Qualified_Certificate {
 			}
 		}
 		static Delegate? cb_getElemName;
-#pragma warning disable review
+#pragma warning disable 0169
 		static Delegate GetGetElemNameHandler ()
 		{
 			// The delegate is created once and held in a static field, so the pointer handed to
@@ -147,7 +147,7 @@ namespace RU.NortaVio.JCP.ASN.Gost_Qualified_Certificate {
 			// new local string reference becomes the value returned to Java.
 			return JNIEnv.NewString (__this.ElemName);
 		}
-#pragma warning restore review
+#pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='ru.NortaVio.JCP.ASN.Gost_Qualified_Certificate']/class[@name='SNILS']/method[@name='getElemName' and count(parameter)=0]"
 		public override unsafe string ElemName {
@@ -165,7 +165,7 @@ namespace RU.NortaVio.JCP.ASN.Gost_Qualified_Certificate {
 		}
 
 		static Delegate? cb_set_bmpString_Lcom_garlabex_asn1j_runtime_Asn1BMPString_;
-#pragma warning disable review
+#pragma warning disable 0169
 		static Delegate GetSet_bmpString_Lcom_garlabex_asn1j_runtime_Asn1BMPString_Handler ()
 		{
 			// This follows the same lazy, cached registration as getElemName, with one delegate
@@ -183,7 +183,7 @@ namespace RU.NortaVio.JCP.ASN.Gost_Qualified_Certificate {
 			// Java's call is routed to the virtual managed setter, so managed overrides run.
 			__this.Set_bmpString (p0);
 		}
-#pragma warning restore review
+#pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='ru.NortaVio.JCP.ASN.Gost_Qualified_Certificate']/class[@name='SNILS']/method[@name='set_bmpString' and count(parameter)=1 and parameter[1][@type='com.garlabex.asn1j.runtime.Asn1BMPString']]"
 		[Register ("set_bmpString", "(Lcom/garlabex/asn1j/runtime/Asn1BMPString;)V", "GetSet_bmpString_Lcom_garlabex_asn1j_runtime_Asn1BMPString_Handler")]
@@ -204,7 +204,7 @@ namespace RU.NortaVio.JCP.ASN.Gost_Qualified_Certificate {
 		}
 
 		static Delegate? cb_set_ia5String_Lcom_garlabex_asn1j_runtime_Asn1IA5String_;
-#pragma warning disable review
+#pragma warning disable 0169
 		static Delegate GetSet_ia5String_Lcom_garlabex_asn1j_runtime_Asn1IA5String_Handler ()
 		{
 			if (cb_set_ia5String_Lcom_garlabex_asn1j_runtime_Asn1IA5String_ == null)
@@ -219,7 +219,7 @@ namespace RU.NortaVio.JCP.ASN.Gost_Qualified_Certificate {
 			global::Com.Garlabex.Asn1j.Runtime.Asn1IA5String p0 = global::Java.Lang.Object.GetObject<global::Com.Garlabex.Asn1j.Runtime.Asn1IA5String> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.Set_ia5String (p0);
 		}
-#pragma warning restore review
+#pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='ru.NortaVio.JCP.ASN.Gost_Qualified_Certificate']/class[@name='SNILS']/method[@name='set_ia5String' and count(parameter)=1 and parameter[1][@type='com.garlabex.asn1j.runtime.Asn1IA5String']]"
 		[Register ("set_ia5String", "(Lcom/garlabex/asn1j/runtime/Asn1IA5String;)V", "GetSet_ia5String_Lcom_garlabex_asn1j_runtime_Asn1IA5String_Handler")]
@@ -238,7 +238,7 @@ namespace RU.NortaVio.JCP.ASN.Gost_Qualified_Certificate {
 		}
 
 		static Delegate? cb_set_numericString_Lcom_garlabex_asn1j_runtime_Asn1NumericString_;
-#pragma warning disable review
+#pragma warning disable 0169
 		static Delegate GetSet_numericString_Lcom_garlabex_asn1j_runtime_Asn1NumericString_Handler ()
 		{
 			if (cb_set_numericString_Lcom_garlabex_asn1j_runtime_Asn1NumericString_ == null)
@@ -252,7 +252,7 @@ namespace RU.NortaVio.JCP.ASN.Gost_Qualified_Certificate {
 			global::Com.Garlabex.Asn1j.Runtime.Asn1NumericString p0 = global::Java.Lang.Object.GetObject<global::Com.Garlabex.Asn1j.Runtime.Asn1NumericString> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.Set_numericString (p0);
 		}
-#pragma warning restore review
+#pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='ru.NortaVio.JCP.ASN.Gost_Qualified_Certificate']/class[@name='SNILS']/method[@name='set_numericString' and count(parameter)=1 and parameter[1][@type='com.garlabex.asn1j.runtime.Asn1NumericString']]"
 		[Register ("set_numericString", "(Lcom/garlabex/asn1j/runtime/Asn1NumericString;)V", "GetSet_numericString_Lcom_garlabex_asn1j_runtime_Asn1NumericString_Handler")]
@@ -271,7 +271,7 @@ namespace RU.NortaVio.JCP.ASN.Gost_Qualified_Certificate {
 		}
 
 		static Delegate? cb_set_printableString_Lcom_garlabex_asn1j_runtime_Asn1PrintableString_;
-#pragma warning disable review
+#pragma warning disable 0169
 		static Delegate GetSet_printableString_Lcom_garlabex_asn1j_runtime_Asn1PrintableString_Handler ()
 		{
 			if (cb_set_printableString_Lcom_garlabex_asn1j_runtime_Asn1PrintableString_ == null)
@@ -285,7 +285,7 @@ namespace RU.NortaVio.JCP.ASN.Gost_Qualified_Certificate {
 			global::Com.Garlabex.Asn1j.Runtime.Asn1PrintableString p0 = global::Java.Lang.Object.GetObject<global::Com.Garlabex.Asn1j.Runtime.Asn1PrintableString> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.Set_printableString (p0);
 		}
-#pragma warning restore review
+#pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='ru.NortaVio.JCP.ASN.Gost_Qualified_Certificate']/class[@name='SNILS']/method[@name='set_printableString' and count(parameter)=1 and parameter[1][@type='com.garlabex.asn1j.runtime.Asn1PrintableString']]"
 		[Register ("set_printableString", "(Lcom/garlabex/asn1j/runtime/Asn1PrintableString;)V", "GetSet_printableString_Lcom_garlabex_asn1j_runtime_Asn1PrintableString_Handler")]
@@ -304,7 +304,7 @@ namespace RU.NortaVio.JCP.ASN.Gost_Qualified_Certificate {
 		}
 
 		static Delegate? cb_set_teletexString_Lcom_garlabex_asn1j_runtime_Asn1T61String_;
-#pragma warning disable review
+#pragma warning disable 0169
 		static Delegate GetSet_teletexString_Lcom_garlabex_asn1j_runtime_Asn1T61String_Handler ()
 		{
 			if (cb_set_teletexString_Lcom_garlabex_asn1j_runtime_Asn1T61String_ == null)
@@ -318,7 +318,7 @@ namespace RU.NortaVio.JCP.ASN.Gost_Qualified_Certificate {
 			global::Com.Garlabex.Asn1j.Runtime.Asn1T61String p0 = global::Java.Lang.Object.GetObject<global::Com.Garlabex.Asn1j.Runtime.Asn1T61String> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.Set_teletexString (p0);
 		}
-#pragma warning restore review
+#pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='ru.NortaVio.JCP.ASN.Gost_Qualified_Certificate']/class[@name='SNILS']/method[@name='set_teletexString' and count(parameter)=1 and parameter[1][@type='com.garlabex.asn1j.runtime.Asn1T61String']]"
 		[Register ("set_teletexString", "(Lcom/garlabex/asn1j/runtime/Asn1T61String;)V", "GetSet_teletexString_Lcom_garlabex_asn1j_runtime_Asn1T61String_Handler")]
@@ -338,7 +338,7 @@ namespace RU.NortaVio.JCP.ASN.Gost_Qualified_Certificate {
 		}
 
 		static Delegate? cb_set_universalString_Lcom_garlabex_asn1j_runtime_Asn1UniversalString_;
-#pragma warning disable review
+#pragma warning disable 0169
 		static Delegate GetSet_universalString_Lcom_garlabex_asn1j_runtime_Asn1UniversalString_Handler ()
 		{
 			if (cb_set_universalString_Lcom_garlabex_asn1j_runtime_Asn1UniversalString_ == null)
@@ -352,7 +352,7 @@ namespace RU.NortaVio.JCP.ASN.Gost_Qualified_Certificate {
 			global::Com.Garlabex.Asn1j.Runtime.Asn1UniversalString p0 = global::Java.Lang.Object.GetObject<global::Com.Garlabex.Asn1j.Runtime.Asn1UniversalString> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.Set_universalString (p0);
 		}
-#pragma warning restore review
+#pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='ru.NortaVio.JCP.ASN.Gost_Qualified_Certificate']/class[@name='SNILS']/method[@name='set_universalString' and count(parameter)=1 and parameter[1][@type='com.garlabex.asn1j.runtime.Asn1UniversalString']]"
 		[Register ("set_universalString", "(Lcom/garlabex/asn1j/runtime/Asn1UniversalString;)V", "GetSet_universalString_Lcom_garlabex_asn1j_runtime_Asn1UniversalString_Handler")]
@@ -371,7 +371,7 @@ namespace RU.NortaVio.JCP.ASN.Gost_Qualified_Certificate {
 		}
 
 		static Delegate? cb_set_utf8String_Lcom_garlabex_asn1j_runtime_Asn1UTF8String_;
-#pragma warning disable review
+#pragma warning disable 0169
 		static Delegate GetSet_utf8String_Lcom_garlabex_asn1j_runtime_Asn1UTF8String_Handler ()
 		{
 			if (cb_set_utf8String_Lcom_garlabex_asn1j_runtime_Asn1UTF8String_ == null)
@@ -385,7 +385,7 @@ namespace RU.NortaVio.JCP.ASN.Gost_Qualified_Certificate {
 			global::Com.Garlabex.Asn1j.Runtime.Asn1UTF8String p0 = global::Java.Lang.Object.GetObject<global::Com.Garlabex.Asn1j.Runtime.Asn1UTF8String> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.Set_utf8String (p0);
 		}
-#pragma warning restore review
+#pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='ru.NortaVio.JCP.ASN.Gost_Qualified_Certificate']/class[@name='SNILS']/method[@name='set_utf8String' and count(parameter)=1 and parameter[1][@type='com.garlabex.asn1j.runtime.Asn1UTF8String']]"
 		[Register ("set_utf8String", "(Lcom/garlabex/asn1j/runtime/Asn1UTF8String;)V", "GetSet_utf8String_Lcom_garlabex_asn1j_runtime_Asn1UTF8String_Handler")]
