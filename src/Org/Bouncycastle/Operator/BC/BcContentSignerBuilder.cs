@@ -243,8 +243,8 @@ namespace Org.Bouncycastle.Operator.BC
         {
             get
             {
-                var __id = _members.InstanceFields.GetObjectValue("digestProvider.Lorg/bouncycastle/operator/bc/BcDigestProvider;", this);
-                return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Operator.BC.IBcDigestProvider>(__id.Handle, JniHandleOwnership.TransferLocalRef);
+                var __v = _members.InstanceFields.GetObjectValue("digestProvider.Lorg/bouncycastle/operator/bc/BcDigestProvider;", this);
+                return global::Java.Lang.Object.GetObject<global::Org.Bouncycastle.Operator.BC.IBcDigestProvider>(__v.Handle, JniHandleOwnership.TransferLocalRef);
             }
             set
             {
