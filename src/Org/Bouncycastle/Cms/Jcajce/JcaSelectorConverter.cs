@@ -47,8 +47,7 @@ namespace Org.Bouncycastle.Cms.Jcajce
             // would orphan the first.
             if (Handle != IntPtr.Zero)
                 return;
-            JniObjectReference reference = new JniObjectReference ();
-            reference = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+            JniObjectReference reference = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
             // Takes ownership of the new local reference before the Java constructor runs, so the
             // instance already has a handle when FinishCreateInstance calls into it.
             SetHandle (reference.Handle, JniHandleOwnership.TransferLocalRef);

@@ -46,8 +46,7 @@ namespace Org.Bouncycastle.Cms.Jcajce
             // Skip creation if a derived constructor already attached a Java object.
             if (Handle != IntPtr.Zero)
                 return;
-            JniObjectReference reference = new JniObjectReference ();
-            reference = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+            JniObjectReference reference = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
             // Ownership of the local reference moves to this wrapper here. It must come before
             // FinishCreateInstance, which needs the handle.
             SetHandle (reference.Handle, JniHandleOwnership.TransferLocalRef);
