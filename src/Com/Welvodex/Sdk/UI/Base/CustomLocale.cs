@@ -110,7 +110,7 @@ namespace Com.Welvodex.Sdk.UI.Base
                 __args[0] = new JniArgumentValue(native_value);
                 var __rm = _members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lcom/welvodex/sdk/ui/base/CustomLocale;", __args);
                 // The wrapper owns the returned local reference.
-                return global::Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Base.CustomLocale>(__rm.Handle, JniHandleOwnership.TransferLocalRef) as global::Com.Welvodex.Sdk.UI.Base.CustomLocale;
+                return global::Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Base.CustomLocale>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
             {

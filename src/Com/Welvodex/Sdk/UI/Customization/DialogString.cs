@@ -115,7 +115,7 @@ public class DialogString : global::Java.Lang.Object
     /// </summary>
     static IntPtr n_GetBiometricAuthReason (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         // Reads the managed property, so a subclass override supplies the value. The new Java
         // string is a local reference that goes back to the Java caller as the return value.
         return JNIEnv.NewString (__this.BiometricAuthReason);
@@ -140,7 +140,7 @@ public class DialogString : global::Java.Lang.Object
     /// </summary>
     static void n_SetBiometricAuthReason_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_biometricAuthReason)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         // Copies the Java characters into a managed string, so the override receives an ordinary
         // string that does not depend on the JNI reference.
         var biometricAuthReason = Android.Runtime.JNIEnv.GetString (native_biometricAuthReason, JniHandleOwnership.DoNotTransfer);
@@ -202,7 +202,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetBiometricAuthReasonSave (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.BiometricAuthReasonSave);
     }
 #pragma warning restore 0169
@@ -218,7 +218,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetBiometricAuthReasonSave_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_biometricAuthReasonSave)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var biometricAuthReasonSave = Android.Runtime.JNIEnv.GetString (native_biometricAuthReasonSave, JniHandleOwnership.DoNotTransfer);
         __this.BiometricAuthReasonSave = biometricAuthReasonSave;
     }
@@ -263,7 +263,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetBiometricDescription (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.BiometricDescription);
     }
 #pragma warning restore 0169
@@ -279,7 +279,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetBiometricDescription_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_biometricDescription)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var biometricDescription = Android.Runtime.JNIEnv.GetString (native_biometricDescription, JniHandleOwnership.DoNotTransfer);
         __this.BiometricDescription = biometricDescription;
     }
@@ -324,7 +324,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetBiometricErrorDescription (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.BiometricErrorDescription);
     }
 #pragma warning restore 0169
@@ -340,7 +340,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetBiometricErrorDescription_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_biometricErrorDescription)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var biometricErrorDescription = Android.Runtime.JNIEnv.GetString (native_biometricErrorDescription, JniHandleOwnership.DoNotTransfer);
         __this.BiometricErrorDescription = biometricErrorDescription;
     }
@@ -385,7 +385,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetBiometricErrorTitle (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.BiometricErrorTitle);
     }
 #pragma warning restore 0169
@@ -401,7 +401,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetBiometricErrorTitle_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_biometricErrorTitle)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var biometricErrorTitle = Android.Runtime.JNIEnv.GetString (native_biometricErrorTitle, JniHandleOwnership.DoNotTransfer);
         __this.BiometricErrorTitle = biometricErrorTitle;
     }
@@ -446,7 +446,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetCheckStatusDescription (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.CheckStatusDescription);
     }
 #pragma warning restore 0169
@@ -462,7 +462,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetCheckStatusDescription_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_checkStatusDescription)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var checkStatusDescription = Android.Runtime.JNIEnv.GetString (native_checkStatusDescription, JniHandleOwnership.DoNotTransfer);
         __this.CheckStatusDescription = checkStatusDescription;
     }
@@ -507,7 +507,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetCheckStatusHeader (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.CheckStatusHeader);
     }
 #pragma warning restore 0169
@@ -523,7 +523,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetCheckStatusHeader_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_checkStatusHeader)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var checkStatusHeader = Android.Runtime.JNIEnv.GetString (native_checkStatusHeader, JniHandleOwnership.DoNotTransfer);
         __this.CheckStatusHeader = checkStatusHeader;
     }
@@ -568,7 +568,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetCheckStatusProceed (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.CheckStatusProceed);
     }
 #pragma warning restore 0169
@@ -584,7 +584,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetCheckStatusProceed_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_checkStatusProceed)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var checkStatusProceed = Android.Runtime.JNIEnv.GetString (native_checkStatusProceed, JniHandleOwnership.DoNotTransfer);
         __this.CheckStatusProceed = checkStatusProceed;
     }
@@ -629,7 +629,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetConfirmedDeviceConfirm (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.ConfirmedDeviceConfirm);
     }
 #pragma warning restore 0169
@@ -645,7 +645,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetConfirmedDeviceConfirm_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_confirmedDeviceConfirm)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var confirmedDeviceConfirm = Android.Runtime.JNIEnv.GetString (native_confirmedDeviceConfirm, JniHandleOwnership.DoNotTransfer);
         __this.ConfirmedDeviceConfirm = confirmedDeviceConfirm;
     }
@@ -690,7 +690,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetConfirmedDeviceInfo (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.ConfirmedDeviceInfo);
     }
 #pragma warning restore 0169
@@ -706,7 +706,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetConfirmedDeviceInfo_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_confirmedDeviceInfo)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var confirmedDeviceInfo = Android.Runtime.JNIEnv.GetString (native_confirmedDeviceInfo, JniHandleOwnership.DoNotTransfer);
         __this.ConfirmedDeviceInfo = confirmedDeviceInfo;
     }
@@ -751,7 +751,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetConfirmedDeviceName (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.ConfirmedDeviceName);
     }
 #pragma warning restore 0169
@@ -767,7 +767,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetConfirmedDeviceName_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_confirmedDeviceName)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var confirmedDeviceName = Android.Runtime.JNIEnv.GetString (native_confirmedDeviceName, JniHandleOwnership.DoNotTransfer);
         __this.ConfirmedDeviceName = confirmedDeviceName;
     }
@@ -812,7 +812,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetConfirmedDeviceRefuse (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.ConfirmedDeviceRefuse);
     }
 #pragma warning restore 0169
@@ -828,7 +828,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetConfirmedDeviceRefuse_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_confirmedDeviceRefuse)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var confirmedDeviceRefuse = Android.Runtime.JNIEnv.GetString (native_confirmedDeviceRefuse, JniHandleOwnership.DoNotTransfer);
         __this.ConfirmedDeviceRefuse = confirmedDeviceRefuse;
     }
@@ -873,7 +873,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetIncorrectPassword (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.IncorrectPassword);
     }
 #pragma warning restore 0169
@@ -889,7 +889,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetIncorrectPassword_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_incorrectPassword)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var incorrectPassword = Android.Runtime.JNIEnv.GetString (native_incorrectPassword, JniHandleOwnership.DoNotTransfer);
         __this.IncorrectPassword = incorrectPassword;
     }
@@ -934,7 +934,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetIncorrectQRCode (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.IncorrectQRCode);
     }
 #pragma warning restore 0169
@@ -950,7 +950,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetIncorrectQRCode_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_incorrectQRCode)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var incorrectQRCode = Android.Runtime.JNIEnv.GetString (native_incorrectQRCode, JniHandleOwnership.DoNotTransfer);
         __this.IncorrectQRCode = incorrectQRCode;
     }
@@ -994,7 +994,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetModalViewConfirm (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.ModalViewConfirm);
     }
 #pragma warning restore 0169
@@ -1010,7 +1010,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetModalViewConfirm_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_modalViewConfirm)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var modalViewConfirm = Android.Runtime.JNIEnv.GetString (native_modalViewConfirm, JniHandleOwnership.DoNotTransfer);
         __this.ModalViewConfirm = modalViewConfirm;
     }
@@ -1054,7 +1054,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetModalViewDescription (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.ModalViewDescription);
     }
 #pragma warning restore 0169
@@ -1070,7 +1070,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetModalViewDescription_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_modalViewDescription)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var modalViewDescription = Android.Runtime.JNIEnv.GetString (native_modalViewDescription, JniHandleOwnership.DoNotTransfer);
         __this.ModalViewDescription = modalViewDescription;
     }
@@ -1115,7 +1115,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetModalViewRefuse (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.ModalViewRefuse);
     }
 #pragma warning restore 0169
@@ -1131,7 +1131,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetModalViewRefuse_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_modalViewRefuse)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var modalViewRefuse = Android.Runtime.JNIEnv.GetString (native_modalViewRefuse, JniHandleOwnership.DoNotTransfer);
         __this.ModalViewRefuse = modalViewRefuse;
     }
@@ -1175,7 +1175,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetMoreAboutOfOperation (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.MoreAboutOfOperation);
     }
 #pragma warning restore 0169
@@ -1191,7 +1191,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetMoreAboutOfOperation_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_moreAboutOfOperation)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var moreAboutOfOperation = Android.Runtime.JNIEnv.GetString (native_moreAboutOfOperation, JniHandleOwnership.DoNotTransfer);
         __this.MoreAboutOfOperation = moreAboutOfOperation;
     }
@@ -1236,7 +1236,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetNumberOfAttempts (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.NumberOfAttempts);
     }
 #pragma warning restore 0169
@@ -1252,7 +1252,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetNumberOfAttempts_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_numberOfAttempts)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var numberOfAttempts = Android.Runtime.JNIEnv.GetString (native_numberOfAttempts, JniHandleOwnership.DoNotTransfer);
         __this.NumberOfAttempts = numberOfAttempts;
     }
@@ -1297,7 +1297,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetNumberOfAttemptsExceeded (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.NumberOfAttemptsExceeded);
     }
 #pragma warning restore 0169
@@ -1313,7 +1313,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetNumberOfAttemptsExceeded_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_numberOfAttemptsExceeded)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var numberOfAttemptsExceeded = Android.Runtime.JNIEnv.GetString (native_numberOfAttemptsExceeded, JniHandleOwnership.DoNotTransfer);
         __this.NumberOfAttemptsExceeded = numberOfAttemptsExceeded;
     }
@@ -1358,7 +1358,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetOperationCancel (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.OperationCancel);
     }
 #pragma warning restore 0169
@@ -1374,7 +1374,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetOperationCancel_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_operationCancel)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var operationCancel = Android.Runtime.JNIEnv.GetString (native_operationCancel, JniHandleOwnership.DoNotTransfer);
         __this.OperationCancel = operationCancel;
     }
@@ -1418,7 +1418,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetOperationConfirm (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.OperationConfirm);
     }
 #pragma warning restore 0169
@@ -1434,7 +1434,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetOperationConfirm_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_operationConfirm)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var operationConfirm = Android.Runtime.JNIEnv.GetString (native_operationConfirm, JniHandleOwnership.DoNotTransfer);
         __this.OperationConfirm = operationConfirm;
     }
@@ -1478,7 +1478,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetOperationHeader (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.OperationHeader);
     }
 #pragma warning restore 0169
@@ -1494,7 +1494,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetOperationHeader_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_operationHeader)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var operationHeader = Android.Runtime.JNIEnv.GetString (native_operationHeader, JniHandleOwnership.DoNotTransfer);
         __this.OperationHeader = operationHeader;
     }
@@ -1538,7 +1538,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetOperationRefuce (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.OperationRefuce);
     }
 #pragma warning restore 0169
@@ -1554,7 +1554,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetOperationRefuce_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_operationRefuce)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var operationRefuce = Android.Runtime.JNIEnv.GetString (native_operationRefuce, JniHandleOwnership.DoNotTransfer);
         __this.OperationRefuce = operationRefuce;
     }
@@ -1598,7 +1598,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetPasswordConfirmPlaceholder (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.PasswordConfirmPlaceholder);
     }
 #pragma warning restore 0169
@@ -1614,7 +1614,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetPasswordConfirmPlaceholder_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_passwordConfirmPlaceholder)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var passwordConfirmPlaceholder = Android.Runtime.JNIEnv.GetString (native_passwordConfirmPlaceholder, JniHandleOwnership.DoNotTransfer);
         __this.PasswordConfirmPlaceholder = passwordConfirmPlaceholder;
     }
@@ -1659,7 +1659,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetPasswordConfirmTitle (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.PasswordConfirmTitle);
     }
 #pragma warning restore 0169
@@ -1675,7 +1675,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetPasswordConfirmTitle_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_passwordConfirmTitle)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var passwordConfirmTitle = Android.Runtime.JNIEnv.GetString (native_passwordConfirmTitle, JniHandleOwnership.DoNotTransfer);
         __this.PasswordConfirmTitle = passwordConfirmTitle;
     }
@@ -1720,7 +1720,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetPasswordContinue (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.PasswordContinue);
     }
 #pragma warning restore 0169
@@ -1736,7 +1736,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetPasswordContinue_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_passwordContinue)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var passwordContinue = Android.Runtime.JNIEnv.GetString (native_passwordContinue, JniHandleOwnership.DoNotTransfer);
         __this.PasswordContinue = passwordContinue;
     }
@@ -1780,7 +1780,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetPasswordEasy (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.PasswordEasy);
     }
 #pragma warning restore 0169
@@ -1796,7 +1796,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetPasswordEasy_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_passwordEasy)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var passwordEasy = Android.Runtime.JNIEnv.GetString (native_passwordEasy, JniHandleOwnership.DoNotTransfer);
         __this.PasswordEasy = passwordEasy;
     }
@@ -1840,7 +1840,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetPasswordEasyHint (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.PasswordEasyHint);
     }
 #pragma warning restore 0169
@@ -1856,7 +1856,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetPasswordEasyHint_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_passwordEasyHint)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var passwordEasyHint = Android.Runtime.JNIEnv.GetString (native_passwordEasyHint, JniHandleOwnership.DoNotTransfer);
         __this.PasswordEasyHint = passwordEasyHint;
     }
@@ -1900,7 +1900,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetPasswordEmpty (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.PasswordEmpty);
     }
 #pragma warning restore 0169
@@ -1916,7 +1916,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetPasswordEmpty_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_passwordEmpty)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var passwordEmpty = Android.Runtime.JNIEnv.GetString (native_passwordEmpty, JniHandleOwnership.DoNotTransfer);
         __this.PasswordEmpty = passwordEmpty;
     }
@@ -1960,7 +1960,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetPasswordHeader (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.PasswordHeader);
     }
 #pragma warning restore 0169
@@ -1976,7 +1976,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetPasswordHeader_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_passwordHeader)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var passwordHeader = Android.Runtime.JNIEnv.GetString (native_passwordHeader, JniHandleOwnership.DoNotTransfer);
         __this.PasswordHeader = passwordHeader;
     }
@@ -2020,7 +2020,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetPasswordHeaderWithConfirm (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.PasswordHeaderWithConfirm);
     }
 #pragma warning restore 0169
@@ -2036,7 +2036,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetPasswordHeaderWithConfirm_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_passwordHeaderWithConfirm)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var passwordHeaderWithConfirm = Android.Runtime.JNIEnv.GetString (native_passwordHeaderWithConfirm, JniHandleOwnership.DoNotTransfer);
         __this.PasswordHeaderWithConfirm = passwordHeaderWithConfirm;
     }
@@ -2081,7 +2081,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetPasswordMedium (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.PasswordMedium);
     }
 #pragma warning restore 0169
@@ -2097,7 +2097,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetPasswordMedium_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_passwordMedium)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var passwordMedium = Android.Runtime.JNIEnv.GetString (native_passwordMedium, JniHandleOwnership.DoNotTransfer);
         __this.PasswordMedium = passwordMedium;
     }
@@ -2141,7 +2141,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetPasswordMediumyHint (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.PasswordMediumyHint);
     }
 #pragma warning restore 0169
@@ -2157,7 +2157,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetPasswordMediumyHint_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_passwordMediumyHint)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var passwordMediumyHint = Android.Runtime.JNIEnv.GetString (native_passwordMediumyHint, JniHandleOwnership.DoNotTransfer);
         __this.PasswordMediumyHint = passwordMediumyHint;
     }
@@ -2201,7 +2201,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetPasswordPlaceholder (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.PasswordPlaceholder);
     }
 #pragma warning restore 0169
@@ -2217,7 +2217,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetPasswordPlaceholder_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_passwordPlaceholder)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var passwordPlaceholder = Android.Runtime.JNIEnv.GetString (native_passwordPlaceholder, JniHandleOwnership.DoNotTransfer);
         __this.PasswordPlaceholder = passwordPlaceholder;
     }
@@ -2262,7 +2262,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetPasswordStrong (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.PasswordStrong);
     }
 #pragma warning restore 0169
@@ -2278,7 +2278,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetPasswordStrong_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_passwordStrong)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var passwordStrong = Android.Runtime.JNIEnv.GetString (native_passwordStrong, JniHandleOwnership.DoNotTransfer);
         __this.PasswordStrong = passwordStrong;
     }
@@ -2322,7 +2322,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetPasswordStrongHint (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.PasswordStrongHint);
     }
 #pragma warning restore 0169
@@ -2338,7 +2338,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetPasswordStrongHint_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_passwordStrongHint)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var passwordStrongHint = Android.Runtime.JNIEnv.GetString (native_passwordStrongHint, JniHandleOwnership.DoNotTransfer);
         __this.PasswordStrongHint = passwordStrongHint;
     }
@@ -2383,7 +2383,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetPasswordTitle (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.PasswordTitle);
     }
 #pragma warning restore 0169
@@ -2399,7 +2399,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetPasswordTitle_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_passwordTitle)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var passwordTitle = Android.Runtime.JNIEnv.GetString (native_passwordTitle, JniHandleOwnership.DoNotTransfer);
         __this.PasswordTitle = passwordTitle;
     }
@@ -2443,7 +2443,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetPasswordTouchIDHint (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.PasswordTouchIDHint);
     }
 #pragma warning restore 0169
@@ -2459,7 +2459,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetPasswordTouchIDHint_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_passwordTouchIDHint)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var passwordTouchIDHint = Android.Runtime.JNIEnv.GetString (native_passwordTouchIDHint, JniHandleOwnership.DoNotTransfer);
         __this.PasswordTouchIDHint = passwordTouchIDHint;
     }
@@ -2504,7 +2504,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetPasswordsNotMatch (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.PasswordsNotMatch);
     }
 #pragma warning restore 0169
@@ -2520,7 +2520,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetPasswordsNotMatch_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_passwordsNotMatch)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var passwordsNotMatch = Android.Runtime.JNIEnv.GetString (native_passwordsNotMatch, JniHandleOwnership.DoNotTransfer);
         __this.PasswordsNotMatch = passwordsNotMatch;
     }
@@ -2565,7 +2565,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetPdfPageNotLoaded (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.PdfPageNotLoaded);
     }
 #pragma warning restore 0169
@@ -2581,7 +2581,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetPdfPageNotLoaded_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_pdfPageNotLoaded)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var pdfPageNotLoaded = Android.Runtime.JNIEnv.GetString (native_pdfPageNotLoaded, JniHandleOwnership.DoNotTransfer);
         __this.PdfPageNotLoaded = pdfPageNotLoaded;
     }
@@ -2625,7 +2625,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetPrintPdfHeader (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.PrintPdfHeader);
     }
 #pragma warning restore 0169
@@ -2641,7 +2641,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetPrintPdfHeader_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_printPdfHeader)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var printPdfHeader = Android.Runtime.JNIEnv.GetString (native_printPdfHeader, JniHandleOwnership.DoNotTransfer);
         __this.PrintPdfHeader = printPdfHeader;
     }
@@ -2685,7 +2685,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetProfileConfirm (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.ProfileConfirm);
     }
 #pragma warning restore 0169
@@ -2701,7 +2701,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetProfileConfirm_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_profileConfirm)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var profileConfirm = Android.Runtime.JNIEnv.GetString (native_profileConfirm, JniHandleOwnership.DoNotTransfer);
         __this.ProfileConfirm = profileConfirm;
     }
@@ -2744,7 +2744,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetProfileHeader (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.ProfileHeader);
     }
 #pragma warning restore 0169
@@ -2760,7 +2760,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetProfileHeader_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_profileHeader)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var profileHeader = Android.Runtime.JNIEnv.GetString (native_profileHeader, JniHandleOwnership.DoNotTransfer);
         __this.ProfileHeader = profileHeader;
     }
@@ -2804,7 +2804,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetQrDescription (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.QrDescription);
     }
 #pragma warning restore 0169
@@ -2820,7 +2820,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetQrDescription_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_qrDescription)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var qrDescription = Android.Runtime.JNIEnv.GetString (native_qrDescription, JniHandleOwnership.DoNotTransfer);
         __this.QrDescription = qrDescription;
     }
@@ -2864,7 +2864,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetRawPdfHeader (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.RawPdfHeader);
     }
 #pragma warning restore 0169
@@ -2880,7 +2880,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetRawPdfHeader_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_rawPdfHeader)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var rawPdfHeader = Android.Runtime.JNIEnv.GetString (native_rawPdfHeader, JniHandleOwnership.DoNotTransfer);
         __this.RawPdfHeader = rawPdfHeader;
     }
@@ -2924,7 +2924,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetSecurityConfirm (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.SecurityConfirm);
     }
 #pragma warning restore 0169
@@ -2940,7 +2940,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetSecurityConfirm_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_securityConfirm)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var securityConfirm = Android.Runtime.JNIEnv.GetString (native_securityConfirm, JniHandleOwnership.DoNotTransfer);
         __this.SecurityConfirm = securityConfirm;
     }
@@ -2984,7 +2984,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetSecurityDeviceIsRooted (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.SecurityDeviceIsRooted);
     }
 #pragma warning restore 0169
@@ -3000,7 +3000,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetSecurityDeviceIsRooted_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_securityDeviceIsRooted)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var securityDeviceIsRooted = Android.Runtime.JNIEnv.GetString (native_securityDeviceIsRooted, JniHandleOwnership.DoNotTransfer);
         __this.SecurityDeviceIsRooted = securityDeviceIsRooted;
     }
@@ -3045,7 +3045,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetSecurityHasOverlayApps (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.SecurityHasOverlayApps);
     }
 #pragma warning restore 0169
@@ -3061,7 +3061,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetSecurityHasOverlayApps_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_securityHasOverlayApps)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var securityHasOverlayApps = Android.Runtime.JNIEnv.GetString (native_securityHasOverlayApps, JniHandleOwnership.DoNotTransfer);
         __this.SecurityHasOverlayApps = securityHasOverlayApps;
     }
@@ -3106,7 +3106,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetSecurityHeader (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.SecurityHeader);
     }
 #pragma warning restore 0169
@@ -3122,7 +3122,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetSecurityHeader_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_securityHeader)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var securityHeader = Android.Runtime.JNIEnv.GetString (native_securityHeader, JniHandleOwnership.DoNotTransfer);
         __this.SecurityHeader = securityHeader;
     }
@@ -3166,7 +3166,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetSecurityKasperskyNotInstalled (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.SecurityKasperskyNotInstalled);
     }
 #pragma warning restore 0169
@@ -3182,7 +3182,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetSecurityKasperskyNotInstalled_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_securityKasperskyNotInstalled)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var securityKasperskyNotInstalled = Android.Runtime.JNIEnv.GetString (native_securityKasperskyNotInstalled, JniHandleOwnership.DoNotTransfer);
         __this.SecurityKasperskyNotInstalled = securityKasperskyNotInstalled;
     }
@@ -3226,7 +3226,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetSecurityNotInstalledLockScreen (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.SecurityNotInstalledLockScreen);
     }
 #pragma warning restore 0169
@@ -3242,7 +3242,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetSecurityNotInstalledLockScreen_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_securityNotInstalledLockScreen)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var securityNotInstalledLockScreen = Android.Runtime.JNIEnv.GetString (native_securityNotInstalledLockScreen, JniHandleOwnership.DoNotTransfer);
         __this.SecurityNotInstalledLockScreen = securityNotInstalledLockScreen;
     }
@@ -3287,7 +3287,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetSecurityRefuse (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.SecurityRefuse);
     }
 #pragma warning restore 0169
@@ -3303,7 +3303,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetSecurityRefuse_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_securityRefuse)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var securityRefuse = Android.Runtime.JNIEnv.GetString (native_securityRefuse, JniHandleOwnership.DoNotTransfer);
         __this.SecurityRefuse = securityRefuse;
     }
@@ -3347,7 +3347,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetSecurityRememberChoice (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.SecurityRememberChoice);
     }
 #pragma warning restore 0169
@@ -3363,7 +3363,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetSecurityRememberChoice_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_securityRememberChoice)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var securityRememberChoice = Android.Runtime.JNIEnv.GetString (native_securityRememberChoice, JniHandleOwnership.DoNotTransfer);
         __this.SecurityRememberChoice = securityRememberChoice;
     }
@@ -3408,7 +3408,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetSettingsCancel (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.SettingsCancel);
     }
 #pragma warning restore 0169
@@ -3424,7 +3424,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetSettingsCancel_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_settingsCancel)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var settingsCancel = Android.Runtime.JNIEnv.GetString (native_settingsCancel, JniHandleOwnership.DoNotTransfer);
         __this.SettingsCancel = settingsCancel;
     }
@@ -3468,7 +3468,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetSettingsSettings (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.SettingsSettings);
     }
 #pragma warning restore 0169
@@ -3484,7 +3484,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetSettingsSettings_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_settingsSettings)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var settingsSettings = Android.Runtime.JNIEnv.GetString (native_settingsSettings, JniHandleOwnership.DoNotTransfer);
         __this.SettingsSettings = settingsSettings;
     }
@@ -3528,7 +3528,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetSettingsSubtitle (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.SettingsSubtitle);
     }
 #pragma warning restore 0169
@@ -3544,7 +3544,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetSettingsSubtitle_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_settingsSubtitle)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var settingsSubtitle = Android.Runtime.JNIEnv.GetString (native_settingsSubtitle, JniHandleOwnership.DoNotTransfer);
         __this.SettingsSubtitle = settingsSubtitle;
     }
@@ -3588,7 +3588,7 @@ public class DialogString : global::Java.Lang.Object
 
     static IntPtr n_GetSettingsTitle (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.NewString (__this.SettingsTitle);
     }
 #pragma warning restore 0169
@@ -3604,7 +3604,7 @@ public class DialogString : global::Java.Lang.Object
 
     static void n_SetSettingsTitle_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_settingsTitle)
     {
-        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer) as global::Com.Welvodex.Sdk.UI.Customization.DialogString;
+        var __this = Java.Lang.Object.GetObject<global::Com.Welvodex.Sdk.UI.Customization.DialogString> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var settingsTitle = Android.Runtime.JNIEnv.GetString (native_settingsTitle, JniHandleOwnership.DoNotTransfer);
         __this.SettingsTitle = settingsTitle;
     }
