@@ -91,10 +91,10 @@ namespace Com.Welvodex.Sdk.UI.Password.Fragment
 
 			// The Java object is created in two steps. The handle has to be bound between them so
 			// the Java constructor already sees this managed peer.
-			JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+			JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
 			// TransferLocalRef hands the local reference to this wrapper, which releases it. The
 			// caller must not delete it separately.
-			SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
@@ -190,8 +190,8 @@ namespace Com.Welvodex.Sdk.UI.Password.Fragment
 					// A null marker is passed as a null reference. The marker only selects this
 					// constructor signature.
 					__args [0] = new JniArgumentValue (_constructor_marker == null ? IntPtr.Zero : ((global::Java.Lang.Object) _constructor_marker).Handle);
-					JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", this.GetType (), __args);
-					SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+					JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", this.GetType (), __args);
+					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", this, __args);
 				} finally {
 					// Keeps the marker wrapper alive through both creation steps.

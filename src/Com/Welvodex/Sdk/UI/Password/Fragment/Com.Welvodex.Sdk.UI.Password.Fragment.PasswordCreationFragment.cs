@@ -74,8 +74,8 @@ namespace Com.Welvodex.Sdk.UI.Password.Fragment
 
 			// The handle is set between start and finish so the Java constructor runs with the
 			// peer already bound.
-			JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
-			SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+			JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
@@ -146,8 +146,8 @@ namespace Com.Welvodex.Sdk.UI.Password.Fragment
 					// The marker only picks the constructor signature. A null marker is passed as
 					// a null reference.
 					__args [0] = new JniArgumentValue (_constructor_marker == null ? IntPtr.Zero : ((global::Java.Lang.Object) _constructor_marker).Handle);
-					JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", this.GetType (), __args);
-					SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+					JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", this.GetType (), __args);
+					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", this, __args);
 				} finally {
 					// Holds the marker wrapper until both creation steps are done.

@@ -56,14 +56,14 @@ namespace Com.Welvodex.Sdk.UI.QR.Activity
 			if (Handle != IntPtr.Zero)
 				return;
 
-			global::Java.Interop.JniObjectReference o;
+			global::Java.Interop.JniObjectReference __r;
 			// StartCreateInstance is given GetType() so that a managed subclass gets its own Java
 			// peer class rather than this sealed one.
-			o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			__r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			// The local reference from creation is handed to this wrapper, which turns it into its
 			// own reference; it must be set before FinishCreateInstance runs the Java constructor
 			// against this object.
-			SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
