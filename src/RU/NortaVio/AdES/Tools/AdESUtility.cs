@@ -177,8 +177,8 @@ namespace RU.NortaVio.AdES.Tools
 			// Passes the runtime type rather than AdESUtility, so a managed subclass gets an
 			// instance of its own Java type. SetHandle must attach the reference before
 			// FinishCreateInstance, which completes construction through this peer.
-			var __llo = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
-			SetHandle (__llo.Handle, JniHandleOwnership.TransferLocalRef);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 		}
 

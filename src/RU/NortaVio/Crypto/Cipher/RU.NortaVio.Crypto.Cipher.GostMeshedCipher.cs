@@ -66,10 +66,10 @@ namespace RU.NortaVio.Crypto.Cipher {
 
 			// Runs the Java no-argument constructor and returns a local reference that is valid
 			// only in the current JNI frame.
-			JniObjectReference native_p0 = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			JniObjectReference __r = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 			// TransferLocalRef hands the local reference to the peer, which keeps its own
 			// reference and releases the local one.
-			SetHandle (native_p0.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			// Must run after SetHandle, because it needs the peer to already own the new
 			// reference.
 			JniPeerMembers.InstanceMethods.FinishCreateInstance ("()V", this, null);

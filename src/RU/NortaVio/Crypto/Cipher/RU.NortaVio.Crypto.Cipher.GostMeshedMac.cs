@@ -69,9 +69,9 @@ namespace RU.NortaVio.Crypto.Cipher {
 
 			// GetType() is passed instead of the declared type, so a managed subclass gets its own
 			// Java counterpart created.
-			JniObjectReference native_p0 = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			JniObjectReference __r = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 			// The peer takes over the local reference returned above.
-			SetHandle (native_p0.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			// Must follow SetHandle. Before that, the peer has no reference to register.
 			JniPeerMembers.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}

@@ -68,9 +68,9 @@ namespace RU.NortaVio.Crypto.Cipher {
 
 			// Calls the Java no-argument constructor and returns a local reference tied to the
 			// current JNI frame.
-			JniObjectReference native_p0 = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			JniObjectReference __r = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 			// Moves ownership of that local reference into the peer.
-			SetHandle (native_p0.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			// Must run after SetHandle, once the peer holds the new Java reference.
 			JniPeerMembers.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
