@@ -98,7 +98,7 @@ internal class IEnhancedInternalTimeStampValidationProcessInvoker : global::Java
 	static global::System.Delegate GetGetCertificateValuesHandler ()
 	{
 		if (cb_getCertificateValues == null)
-			cb_getCertificateValues = JNINativeWrapper.CreateDelegate ((global::System.Delegate) (_JniMarshal_PP_L) n_GetCertificateValues);
+			cb_getCertificateValues = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetCertificateValues);
 		return cb_getCertificateValues;
 	}
 
@@ -131,7 +131,7 @@ internal class IEnhancedInternalTimeStampValidationProcessInvoker : global::Java
 	static global::System.Delegate GetSetParentalDecoder_Lru_NortaVio_AdES_external_decode_AdESXLongType1AttributeDecoder_Handler ()
 	{
 		if (cb_setParentalDecoder_Lru_NortaVio_AdES_external_decode_AdESXLongType1AttributeDecoder_ == null)
-			cb_setParentalDecoder_Lru_NortaVio_AdES_external_decode_AdESXLongType1AttributeDecoder_ = JNINativeWrapper.CreateDelegate ((global::System.Delegate) (_JniMarshal_PPL_V) n_SetParentalDecoder_Lru_NortaVio_AdES_external_decode_AdESXLongType1AttributeDecoder_);
+			cb_setParentalDecoder_Lru_NortaVio_AdES_external_decode_AdESXLongType1AttributeDecoder_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetParentalDecoder_Lru_NortaVio_AdES_external_decode_AdESXLongType1AttributeDecoder_);
 		return cb_setParentalDecoder_Lru_NortaVio_AdES_external_decode_AdESXLongType1AttributeDecoder_;
 	}
 
@@ -162,7 +162,7 @@ internal class IEnhancedInternalTimeStampValidationProcessInvoker : global::Java
 	static global::System.Delegate GetGetDataHandler ()
 	{
 		if (cb_getData == null)
-			cb_getData = JNINativeWrapper.CreateDelegate ((global::System.Delegate) (_JniMarshal_PP_L) n_GetData);
+			cb_getData = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetData);
 		return cb_getData;
 	}
 
@@ -191,7 +191,7 @@ internal class IEnhancedInternalTimeStampValidationProcessInvoker : global::Java
 	static global::System.Delegate GetGetTimeStampTokenHandler ()
 	{
 		if (cb_getTimeStampToken == null)
-			cb_getTimeStampToken = JNINativeWrapper.CreateDelegate ((global::System.Delegate) (_JniMarshal_PP_L) n_GetTimeStampToken);
+			cb_getTimeStampToken = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetTimeStampToken);
 		return cb_getTimeStampToken;
 	}
 
@@ -219,7 +219,7 @@ internal class IEnhancedInternalTimeStampValidationProcessInvoker : global::Java
 	static global::System.Delegate GetSetExternalDate_Ljava_util_Date_Handler ()
 	{
 		if (cb_setExternalDate_Ljava_util_Date_ == null)
-			cb_setExternalDate_Ljava_util_Date_ = JNINativeWrapper.CreateDelegate ((global::System.Delegate) (_JniMarshal_PPL_V) n_SetExternalDate_Ljava_util_Date_);
+			cb_setExternalDate_Ljava_util_Date_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetExternalDate_Ljava_util_Date_);
 		return cb_setExternalDate_Ljava_util_Date_;
 	}
 
@@ -247,7 +247,7 @@ internal class IEnhancedInternalTimeStampValidationProcessInvoker : global::Java
 	static global::System.Delegate GetValidateHandler ()
 	{
 		if (cb_validate == null)
-			cb_validate = JNINativeWrapper.CreateDelegate ((global::System.Delegate) (_JniMarshal_PP_V) n_Validate);
+			cb_validate = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_Validate);
 		return cb_validate;
 	}
 
@@ -275,7 +275,7 @@ internal class IEnhancedInternalTimeStampValidationProcessInvoker : global::Java
 	static global::System.Delegate GetSetOptions_Lru_NortaVio_AdES_Options_Handler ()
 	{
 		if (cb_setOptions_Lru_NortaVio_AdES_Options_ == null)
-			cb_setOptions_Lru_NortaVio_AdES_Options_ = JNINativeWrapper.CreateDelegate ((global::System.Delegate) (_JniMarshal_PPL_V) n_SetOptions_Lru_NortaVio_AdES_Options_);
+			cb_setOptions_Lru_NortaVio_AdES_Options_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetOptions_Lru_NortaVio_AdES_Options_);
 		return cb_setOptions_Lru_NortaVio_AdES_Options_;
 	}
 
@@ -304,7 +304,7 @@ internal class IEnhancedInternalTimeStampValidationProcessInvoker : global::Java
 	static global::System.Delegate GetSetCRLs_Ljava_util_Set_Handler ()
 	{
 		if (cb_setCRLs_Ljava_util_Set_ == null)
-			cb_setCRLs_Ljava_util_Set_ = JNINativeWrapper.CreateDelegate ((global::System.Delegate) (_JniMarshal_PPL_V) n_SetCRLs_Ljava_util_Set_);
+			cb_setCRLs_Ljava_util_Set_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetCRLs_Ljava_util_Set_);
 		return cb_setCRLs_Ljava_util_Set_;
 	}
 
@@ -339,7 +339,7 @@ internal class IEnhancedInternalTimeStampValidationProcessInvoker : global::Java
 	static global::System.Delegate GetSetCertificateValues_Ljava_util_Set_Handler ()
 	{
 		if (cb_setCertificateValues_Ljava_util_Set_ == null)
-			cb_setCertificateValues_Ljava_util_Set_ = JNINativeWrapper.CreateDelegate ((global::System.Delegate) (_JniMarshal_PPL_V) n_SetCertificateValues_Ljava_util_Set_);
+			cb_setCertificateValues_Ljava_util_Set_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetCertificateValues_Ljava_util_Set_);
 		return cb_setCertificateValues_Ljava_util_Set_;
 	}
 
