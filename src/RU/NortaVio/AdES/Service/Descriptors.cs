@@ -555,25 +555,25 @@ namespace RU.NortaVio.JCP.Pref
     {
 
         [global::Android.Runtime.Register("a")]
-        public const string A = "OKKey";
+        public const string OkKey = "OKKey";
 
         [global::Android.Runtime.Register("b")]
-        public const string B = "CANCELKey";
+        public const string CancelKey = "CANCELKey";
 
         [global::Android.Runtime.Register("c")]
-        public const string C = "APPLYKey";
+        public const string ApplyKey = "APPLYKey";
 
         [global::Android.Runtime.Register("d")]
-        public const string D = "SAVEKey";
+        public const string SaveKey = "SAVEKey";
 
         [global::Android.Runtime.Register("e")]
-        public const string E = "SmallFont";
+        public const string SmallFont = "SmallFont";
 
         [global::Android.Runtime.Register("f")]
-        public const string F = "MediumFont";
+        public const string MediumFont = "MediumFont";
 
         [global::Android.Runtime.Register("g")]
-        public const string G = "FontType";
+        public const string FontType = "FontType";
 
    }
 }

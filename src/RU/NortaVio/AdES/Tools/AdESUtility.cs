@@ -184,20 +184,20 @@ namespace RU.NortaVio.AdES.Tools
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='ru.NortaVio.AdES.tools']/class[@name='AdESUtility']/method[@name='calculateDigest' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='byte[]']]"
 		[Register ("calculateDigest", "(Ljava/lang/String;Ljava/lang/String;[B)[B", "")]
-		public static unsafe byte[] CalculateDigest (string? digitAlgOid, string? nortaVioviderName, byte[]? digestedContent)
+		public static unsafe byte[] CalculateDigest (string? digitAlgOid, string? providerName, byte[]? digestedContent)
 		{
 			const string __id = "calculateDigest.(Ljava/lang/String;Ljava/lang/String;[B)[B";
 			// Each string gets its own local reference, which the finally block frees whether or
 			// not the call throws. A null string is passed to Java as null.
 			IntPtr native_digitAlgOid = JNIEnv.NewString (digitAlgOid);
-			IntPtr native_nortaVioviderName = JNIEnv.NewString (nortaVioviderName);
+			IntPtr native_providerName = JNIEnv.NewString (providerName);
 			IntPtr native_digestedContent = JNIEnv.NewArray (digestedContent);
 			try {
 				// The slots must follow the parameter order of the JNI descriptor in __id. The
 				// buffer sits on the stack and lives only for this call.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (native_digitAlgOid);
-				__args [1] = new JniArgumentValue (native_nortaVioviderName);
+				__args [1] = new JniArgumentValue (native_providerName);
 				__args [2] = new JniArgumentValue (native_digestedContent);
 				// The result arrives as a local reference. GetArray takes it over and turns it
 				// into a managed byte array, and a null Java result comes back as null.
@@ -208,7 +208,7 @@ namespace RU.NortaVio.AdES.Tools
 				// many calls before any frame is popped, and each one would otherwise hold two
 				// more local references.
 				JNIEnv.DeleteLocalRef (native_digitAlgOid);
-				JNIEnv.DeleteLocalRef (native_nortaVioviderName);
+				JNIEnv.DeleteLocalRef (native_providerName);
 				if (digestedContent != null) {
 					// Copies the Java array back into the caller's array after the call, so any
 					// change the Java method made to its copy of the input bytes shows up in
@@ -225,15 +225,15 @@ namespace RU.NortaVio.AdES.Tools
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='ru.NortaVio.AdES.tools']/class[@name='AdESUtility']/method[@name='checkAndGetDigestAlgorithm' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.security.Key']]"
 		[Register ("checkAndGetDigestAlgorithm", "(Ljava/lang/String;Ljava/lang/String;Ljava/security/Key;)Ljava/lang/String;", "")]
-		public static unsafe string? CheckAndGetDigestAlgorithm (string? digitAlgOid, string? nortaVioviderName, global::Java.Security.IKey? key)
+		public static unsafe string? CheckAndGetDigestAlgorithm (string? digitAlgOid, string? providerName, global::Java.Security.IKey? key)
 		{
 			const string __id = "checkAndGetDigestAlgorithm.(Ljava/lang/String;Ljava/lang/String;Ljava/security/Key;)Ljava/lang/String;";
 			IntPtr native_digitAlgOid = JNIEnv.NewString (digitAlgOid);
-			IntPtr native_nortaVioviderName = JNIEnv.NewString (nortaVioviderName);
+			IntPtr native_providerName = JNIEnv.NewString (providerName);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (native_digitAlgOid);
-				__args [1] = new JniArgumentValue (native_nortaVioviderName);
+				__args [1] = new JniArgumentValue (native_providerName);
 				// Interface arguments get their handle through Java.Lang.Object. An IKey
 				// implementation that does not derive from Java.Lang.Object makes this cast throw
 				// InvalidCastException.
@@ -242,7 +242,7 @@ namespace RU.NortaVio.AdES.Tools
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_digitAlgOid);
-				JNIEnv.DeleteLocalRef (native_nortaVioviderName);
+				JNIEnv.DeleteLocalRef (native_providerName);
 				// Only the raw handle was passed to Java. Without this, the key's wrapper could be
 				// collected and its reference released before the Java method returns.
 				GC.KeepAlive (key);
@@ -251,17 +251,17 @@ namespace RU.NortaVio.AdES.Tools
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='ru.NortaVio.AdES.tools']/class[@name='AdESUtility']/method[@name='checkAndGetEncryptionAlgorithm' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.security.PrivateKey']]"
 		[Register ("checkAndGetEncryptionAlgorithm", "(Ljava/lang/String;Ljava/lang/String;Ljava/security/PrivateKey;)Ljava/lang/String;", "")]
-		public static unsafe string? CheckAndGetEncryptionAlgorithm (string? nortaVioviderName, string? encOid, global::Java.Security.IPrivateKey? privateKey)
+		public static unsafe string? CheckAndGetEncryptionAlgorithm (string? providerName, string? encOid, global::Java.Security.IPrivateKey? privateKey)
 		{
 			// Here the provider name comes first and the OID second, the reverse of
 			// CheckAndGetDigestAlgorithm. Swapped arguments still compile because both are
 			// strings.
 			const string __id = "checkAndGetEncryptionAlgorithm.(Ljava/lang/String;Ljava/lang/String;Ljava/security/PrivateKey;)Ljava/lang/String;";
-			IntPtr native_nortaVioviderName = JNIEnv.NewString (nortaVioviderName);
+			IntPtr native_providerName = JNIEnv.NewString (providerName);
 			IntPtr native_encOid = JNIEnv.NewString (encOid);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue (native_nortaVioviderName);
+				__args [0] = new JniArgumentValue (native_providerName);
 				__args [1] = new JniArgumentValue (native_encOid);
 				// Same rule as for IKey: the private key must derive from Java.Lang.Object, or
 				// this cast throws.
@@ -269,7 +269,7 @@ namespace RU.NortaVio.AdES.Tools
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
-				JNIEnv.DeleteLocalRef (native_nortaVioviderName);
+				JNIEnv.DeleteLocalRef (native_providerName);
 				JNIEnv.DeleteLocalRef (native_encOid);
 				GC.KeepAlive (privateKey);
 			}
