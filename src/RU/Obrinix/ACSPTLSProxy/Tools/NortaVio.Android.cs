@@ -185,11 +185,11 @@ namespace RU.Obrinix.ACSPTLSProxy.Store {
 
 				// The runtime type is passed so that a managed subclass constructs its own Java
 				// subclass rather than the base KeyDispatcher class.
-				JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 				// The handle has to be set before FinishCreateInstance, which runs the Java
 				// constructor on this instance. TransferLocalRef makes the peer owner of the new
 				// reference.
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
@@ -876,10 +876,10 @@ namespace RU.Obrinix.ACSP.Util {
 
 				// The runtime type is passed so that a managed subclass constructs its own Java
 				// counterpart rather than a plain UtilFile.
-				JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 				// The handle has to be set before FinishCreateInstance runs the Java ()V
 				// constructor on this instance. After this the peer owns the reference.
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}

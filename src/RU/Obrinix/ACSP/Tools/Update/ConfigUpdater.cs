@@ -54,8 +54,8 @@ namespace RU.Obrinix.ACSP.Tools.Update {
 				// The parameter is declared non-nullable, yet a null still reaches Java as null
 				// rather than failing here.
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				var __id = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;)V", GetType (), __args);
-				SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;)V", GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;)V", this, __args);
 			} finally {
 				global::System.GC.KeepAlive (p0);

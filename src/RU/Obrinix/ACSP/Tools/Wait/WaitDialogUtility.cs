@@ -51,10 +51,10 @@ namespace RU.Obrinix.ACSP.Tools.Wait {
 
 			// GetType() is passed so that a C# subclass creates an instance of its own registered
 			// Java class, not the base class.
-			var __id = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			// The handle must be in place before FinishCreateInstance, which runs the Java
 			// constructor on it.
-			SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
