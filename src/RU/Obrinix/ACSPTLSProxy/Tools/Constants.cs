@@ -24,8 +24,7 @@ namespace RU.Obrinix.ACSPTLSProxy.Tools {
 			get {
 				const string __id = "DATE_FORMAT.Ljava/text/DateFormat;";
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				var __rm = global::Java.Lang.Object.GetObject<Java.Text.DateFormat> (__v.Handle, JniHandleOwnership.TransferLocalRef);
-				return __rm!;
+				return global::Java.Lang.Object.GetObject<Java.Text.DateFormat> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -38,8 +37,7 @@ namespace RU.Obrinix.ACSPTLSProxy.Tools {
 			get {
 				const string __id = "DATE_FORMAT_CERT.Ljava/text/DateFormat;";
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				var __rm = global::Java.Lang.Object.GetObject<Java.Text.DateFormat> (__v.Handle, JniHandleOwnership.TransferLocalRef);
-				return __rm!;
+				return global::Java.Lang.Object.GetObject<Java.Text.DateFormat> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -52,8 +50,7 @@ namespace RU.Obrinix.ACSPTLSProxy.Tools {
 			get {
 				const string __id = "DATE_FORMAT_CERT_ITEM.Ljava/text/DateFormat;";
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				var __rm = global::Java.Lang.Object.GetObject<Java.Text.DateFormat> (__v.Handle, JniHandleOwnership.TransferLocalRef);
-				return __rm!;
+				return global::Java.Lang.Object.GetObject<Java.Text.DateFormat> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -65,8 +62,7 @@ namespace RU.Obrinix.ACSPTLSProxy.Tools {
 			get {
 				const string __id = "TIME_FORMAT.Ljava/text/DateFormat;";
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				var __rm = global::Java.Lang.Object.GetObject<Java.Text.DateFormat> (__v.Handle, JniHandleOwnership.TransferLocalRef);
-				return __rm!;
+				return global::Java.Lang.Object.GetObject<Java.Text.DateFormat> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 

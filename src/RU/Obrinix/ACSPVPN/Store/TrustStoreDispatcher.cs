@@ -307,8 +307,7 @@ namespace RU.Obrinix.ACSPVPN.Store {
 				var __v = _members.StaticFields.GetObjectValue (__id);
 				// The field value's local reference goes to the wrapper. The null-forgiving
 				// operator assumes the Java field is set.
-				var __rm = global::Java.Lang.Object.GetObject<RU.Obrinix.ACSPVPN.Store.TrustStoreDispatcher> (__v.Handle, JniHandleOwnership.TransferLocalRef);
-				return __rm!;
+				return global::Java.Lang.Object.GetObject<RU.Obrinix.ACSPVPN.Store.TrustStoreDispatcher> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 			set {
 				const string __id = "INSTANCE.Lru/obrinix/ACSPVPN/store/TrustStoreDispatcher;";
@@ -543,8 +542,7 @@ namespace RU.Obrinix.ACSPVPN.Store {
 				get {
 					const string __id = "DATE_FORMAT.Ljava/text/DateFormat;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
-					var __rm = global::Java.Lang.Object.GetObject<Java.Text.DateFormat> (__v.Handle, JniHandleOwnership.TransferLocalRef);
-					return __rm!;
+					return global::Java.Lang.Object.GetObject<Java.Text.DateFormat> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 
@@ -556,8 +554,7 @@ namespace RU.Obrinix.ACSPVPN.Store {
 				get {
 					const string __id = "DATE_FORMAT_CERT.Ljava/text/DateFormat;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
-					var __rm = global::Java.Lang.Object.GetObject<Java.Text.DateFormat> (__v.Handle, JniHandleOwnership.TransferLocalRef);
-					return __rm!;
+					return global::Java.Lang.Object.GetObject<Java.Text.DateFormat> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 
@@ -569,8 +566,7 @@ namespace RU.Obrinix.ACSPVPN.Store {
 				get {
 					const string __id = "DATE_FORMAT_CERT_ITEM.Ljava/text/DateFormat;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
-					var __rm = global::Java.Lang.Object.GetObject<Java.Text.DateFormat> (__v.Handle, JniHandleOwnership.TransferLocalRef);
-					return __rm!;
+					return global::Java.Lang.Object.GetObject<Java.Text.DateFormat> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 
@@ -582,8 +578,7 @@ namespace RU.Obrinix.ACSPVPN.Store {
 				get {
 					const string __id = "TIME_FORMAT.Ljava/text/DateFormat;";
 					var __v = _members.StaticFields.GetObjectValue (__id);
-					var __rm = global::Java.Lang.Object.GetObject<Java.Text.DateFormat> (__v.Handle, JniHandleOwnership.TransferLocalRef);
-					return __rm!;
+					return global::Java.Lang.Object.GetObject<Java.Text.DateFormat> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 		}

@@ -77,8 +77,7 @@ namespace RU.Obrinix.ACSP.Tools.Common {
 				id_getValue_I = JNIEnv.GetMethodID (class_ref, "getValue", "(I)Ljava/lang/Object;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getValue_I, __args), JniHandleOwnership.TransferLocalRef)!;
-			return __rm;
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getValue_I, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		static Delegate? cb_isObjectExisting_I;
