@@ -31,11 +31,11 @@ namespace RU.NortaVio.JCSP.CStructReader
                 // The setter makes its own local reference for the value, and the finally block
                 // deletes it even when SetValue throws; the Java field keeps its own reference to
                 // the object.
-                var z = global::Android.Runtime.JNIEnv.ToLocalJniHandle(value);
+                var native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle(value);
                 try {
-                    _members.InstanceFields.SetValue("content.Lru/NortaVio/JCSP/CStructReader/CPseudoArray;", this, new JniObjectReference(z));
+                    _members.InstanceFields.SetValue("content.Lru/NortaVio/JCSP/CStructReader/CPseudoArray;", this, new JniObjectReference(native_value));
                 } finally {
-                    global::Android.Runtime.JNIEnv.DeleteLocalRef(z);
+                    global::Android.Runtime.JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }

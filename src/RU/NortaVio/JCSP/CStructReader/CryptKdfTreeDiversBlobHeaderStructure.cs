@@ -28,11 +28,11 @@ namespace RU.NortaVio.JCSP.CStructReader
             set {
                 // Same pattern as the other setters: a local reference is made, stored into the
                 // field, and always deleted afterwards.
-                var z = global::Android.Runtime.JNIEnv.ToLocalJniHandle(value);
+                var native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle(value);
                 try {
-                    _members.InstanceFields.SetValue("aiDiversAlgId.Lru/NortaVio/JCSP/CStructReader/CIntReader;", this, new JniObjectReference(z));
+                    _members.InstanceFields.SetValue("aiDiversAlgId.Lru/NortaVio/JCSP/CStructReader/CIntReader;", this, new JniObjectReference(native_value));
                 } finally {
-                    global::Android.Runtime.JNIEnv.DeleteLocalRef(z);
+                    global::Android.Runtime.JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -47,11 +47,11 @@ namespace RU.NortaVio.JCSP.CStructReader
                 return global::Java.Lang.Object.GetObject<global::RU.NortaVio.JCSP.CStructReader.BlobHeaderStructure>(_members.InstanceFields.GetObjectValue("blobHeader.Lru/NortaVio/JCSP/CStructReader/BlobHeaderStructure;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
             set {
-                var z = global::Android.Runtime.JNIEnv.ToLocalJniHandle(value);
+                var native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle(value);
                 try {
-                    _members.InstanceFields.SetValue("blobHeader.Lru/NortaVio/JCSP/CStructReader/BlobHeaderStructure;", this, new JniObjectReference(z));
+                    _members.InstanceFields.SetValue("blobHeader.Lru/NortaVio/JCSP/CStructReader/BlobHeaderStructure;", this, new JniObjectReference(native_value));
                 } finally {
-                    global::Android.Runtime.JNIEnv.DeleteLocalRef(z);
+                    global::Android.Runtime.JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -67,11 +67,11 @@ namespace RU.NortaVio.JCSP.CStructReader
                 return global::Java.Lang.Object.GetObject<global::RU.NortaVio.JCSP.CStructReader.CIntReader>(_members.InstanceFields.GetObjectValue("dwIterNum.Lru/NortaVio/JCSP/CStructReader/CIntReader;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
             set {
-                var z = global::Android.Runtime.JNIEnv.ToLocalJniHandle(value);
+                var native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle(value);
                 try {
-                    _members.InstanceFields.SetValue("dwIterNum.Lru/NortaVio/JCSP/CStructReader/CIntReader;", this, new JniObjectReference(z));
+                    _members.InstanceFields.SetValue("dwIterNum.Lru/NortaVio/JCSP/CStructReader/CIntReader;", this, new JniObjectReference(native_value));
                 } finally {
-                    global::Android.Runtime.JNIEnv.DeleteLocalRef(z);
+                    global::Android.Runtime.JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }

@@ -147,8 +147,8 @@ namespace RU.NortaVio.JCSP.CStructReader {
 				// matters. The handle is attached with SetHandle before FinishCreateInstance runs
 				// the Java constructor. That way, any call the constructor makes back into
 				// overridden members finds this object as its peer.
-				JniObjectReference open = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
-				SetHandle (open.Handle, JniHandleOwnership.TransferLocalRef);
+				JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
@@ -170,8 +170,8 @@ namespace RU.NortaVio.JCSP.CStructReader {
 				__args [2] = new JniArgumentValue (p2);
 				__args [3] = new JniArgumentValue (p3);
 				__args [4] = new JniArgumentValue (p4);
-				JniObjectReference open = _members.InstanceMethods.StartCreateInstance ("(BBSII)V", ((object) this).GetType (), __args);
-				SetHandle (open.Handle, JniHandleOwnership.TransferLocalRef);
+				JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(BBSII)V", ((object) this).GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(BBSII)V", this, __args);
 			} finally {
 			}
@@ -191,8 +191,8 @@ namespace RU.NortaVio.JCSP.CStructReader {
 				__args [1] = new JniArgumentValue (p1);
 				__args [2] = new JniArgumentValue (p2);
 				__args [3] = new JniArgumentValue (p3);
-				JniObjectReference open = _members.InstanceMethods.StartCreateInstance ("(BSII)V", ((object) this).GetType (), __args);
-				SetHandle (open.Handle, JniHandleOwnership.TransferLocalRef);
+				JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(BSII)V", ((object) this).GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(BSII)V", this, __args);
 			} finally {
 			}
@@ -485,8 +485,8 @@ namespace RU.NortaVio.JCSP.CStructReader {
 			try {
 				// The handle is set before FinishCreateInstance, for the same reason as in
 				// BlobHeaderStructure: constructor callbacks must find this peer.
-				JniObjectReference open = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
-				SetHandle (open.Handle, JniHandleOwnership.TransferLocalRef);
+				JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
@@ -503,8 +503,8 @@ namespace RU.NortaVio.JCSP.CStructReader {
 				// This is the single byte argument for the "(B)V" constructor. A C# sbyte maps to
 				// a Java byte one to one.
 				__args [0] = new JniArgumentValue (p0);
-				JniObjectReference open = _members.InstanceMethods.StartCreateInstance ("(B)V", ((object) this).GetType (), __args);
-				SetHandle (open.Handle, JniHandleOwnership.TransferLocalRef);
+				JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(B)V", ((object) this).GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(B)V", this, __args);
 			} finally {
 			}
