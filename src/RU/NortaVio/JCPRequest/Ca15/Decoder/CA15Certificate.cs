@@ -49,15 +49,15 @@ namespace RU.NortaVio.JCPRequest.Ca15.Decoder
 
       // A null string reaches the Java constructor as a null reference. The local reference is
       // freed in finally even if construction throws.
-      var __id_0 = global::Android.Runtime.JNIEnv.NewString (p0);
+      var native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
       try {
         var __args = stackalloc JniArgumentValue [1];
-        __args [0] = new JniArgumentValue (__id_0);
+        __args [0] = new JniArgumentValue (native_p0);
         var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
         SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
         _members.InstanceMethods.FinishCreateInstance (__id, this, __args);
       } finally {
-        global::Android.Runtime.JNIEnv.DeleteLocalRef (__id_0);
+        global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
       }
     }
 

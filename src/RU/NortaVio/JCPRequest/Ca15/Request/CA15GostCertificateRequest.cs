@@ -86,15 +86,15 @@ namespace RU.NortaVio.JCPRequest.Ca15.Request
 
       // A null string becomes a null Java reference. The local reference is deleted in finally
       // even when construction throws, because local reference slots per JNI frame are limited.
-      var __id_0 = global::Android.Runtime.JNIEnv.NewString (p0);
+      var native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
       try {
         var __args = stackalloc JniArgumentValue [1];
-        __args [0] = new JniArgumentValue (__id_0);
+        __args [0] = new JniArgumentValue (native_p0);
         var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
         SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
         _members.InstanceMethods.FinishCreateInstance (__id, this, __args);
       } finally {
-        global::Android.Runtime.JNIEnv.DeleteLocalRef (__id_0);
+        global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
       }
     }
 
@@ -102,23 +102,23 @@ namespace RU.NortaVio.JCPRequest.Ca15.Request
     [Register ("checkCertificateStatus", "(Ljava/lang/String;Lru/NortaVio/JCPRequest/ca15/user/CA15User;Ljava/lang/String;)Lru/NortaVio/JCPRequest/ca15/status/CA15RequestStatus;", "")]
     public static unsafe global::RU.NortaVio.JCPRequest.Ca15.Status.CA15RequestStatus CheckCertificateStatus (global::System.String p0, global::RU.NortaVio.JCPRequest.Ca15.User.CA15User p1, global::System.String p2)
     {
-      var __id_0 = global::Android.Runtime.JNIEnv.NewString (p0);
-      var __id_2 = global::Android.Runtime.JNIEnv.NewString (p2);
+      var native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+      var native_p2 = global::Android.Runtime.JNIEnv.NewString (p2);
       try {
         var __args = stackalloc JniArgumentValue [3];
-        __args [0] = new JniArgumentValue (__id_0);
+        __args [0] = new JniArgumentValue (native_p0);
         // A null user is passed to Java as a null reference. The Java method decides how it
         // handles that.
         __args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-        __args [2] = new JniArgumentValue (__id_2);
+        __args [2] = new JniArgumentValue (native_p2);
         // The key is the Java name plus the JNI signature. It must match the Java method exactly,
         // or the call fails at lookup.
         var __rm = _members.StaticMethods.InvokeObjectMethod ("checkCertificateStatus.(Ljava/lang/String;Lru/NortaVio/JCPRequest/ca15/user/CA15User;Ljava/lang/String;)Lru/NortaVio/JCPRequest/ca15/status/CA15RequestStatus;", __args);
         // The returned local reference is owned by the wrapper. A null Java result yields null.
         return global::Java.Lang.Object.GetObject<global::RU.NortaVio.JCPRequest.Ca15.Status.CA15RequestStatus> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
       } finally {
-        global::Android.Runtime.JNIEnv.DeleteLocalRef (__id_0);
-        global::Android.Runtime.JNIEnv.DeleteLocalRef (__id_2);
+        global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+        global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p2);
         // Keeps p1 reachable until Java has returned, so finalization cannot release the handle
         // placed in the arguments while the call is running.
         GC.KeepAlive (p1);
@@ -129,20 +129,20 @@ namespace RU.NortaVio.JCPRequest.Ca15.Request
     [Register ("getCertificateByRequestId", "(Ljava/lang/String;Lru/NortaVio/JCPRequest/ca15/user/CA15User;Ljava/lang/String;)[B", "")]
     public static unsafe byte[] GetCertificateByRequestId (global::System.String p0, global::RU.NortaVio.JCPRequest.Ca15.User.CA15User p1, global::System.String p2)
     {
-      var __id_0 = global::Android.Runtime.JNIEnv.NewString (p0);
-      var __id_2 = global::Android.Runtime.JNIEnv.NewString (p2);
+      var native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+      var native_p2 = global::Android.Runtime.JNIEnv.NewString (p2);
       try {
         var __args = stackalloc JniArgumentValue [3];
-        __args [0] = new JniArgumentValue (__id_0);
+        __args [0] = new JniArgumentValue (native_p0);
         __args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-        __args [2] = new JniArgumentValue (__id_2);
+        __args [2] = new JniArgumentValue (native_p2);
         var __rm = _members.StaticMethods.InvokeObjectMethod ("getCertificateByRequestId.(Ljava/lang/String;Lru/NortaVio/JCPRequest/ca15/user/CA15User;Ljava/lang/String;)[B", __args);
         // The Java bytes are copied into a new managed array, and later changes on one side are
         // not seen by the other. A null result yields null.
         return (byte[]) global::Android.Runtime.JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (byte));
       } finally {
-        global::Android.Runtime.JNIEnv.DeleteLocalRef (__id_0);
-        global::Android.Runtime.JNIEnv.DeleteLocalRef (__id_2);
+        global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+        global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p2);
         GC.KeepAlive (p1);
       }
     }
@@ -151,18 +151,18 @@ namespace RU.NortaVio.JCPRequest.Ca15.Request
     [Register ("getCertificateRequestId", "(Ljava/lang/String;Lru/NortaVio/JCPRequest/ca15/user/CA15User;Ljava/lang/String;)Ljava/lang/String;", "")]
     public static unsafe global::System.String GetCertificateRequestId (global::System.String p0, global::RU.NortaVio.JCPRequest.Ca15.User.CA15User p1, global::System.String p2)
     {
-      var __id_0 = global::Android.Runtime.JNIEnv.NewString (p0);
-      var __id_2 = global::Android.Runtime.JNIEnv.NewString (p2);
+      var native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+      var native_p2 = global::Android.Runtime.JNIEnv.NewString (p2);
       try {
         var __args = stackalloc JniArgumentValue [3];
-        __args [0] = new JniArgumentValue (__id_0);
+        __args [0] = new JniArgumentValue (native_p0);
         __args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-        __args [2] = new JniArgumentValue (__id_2);
+        __args [2] = new JniArgumentValue (native_p2);
         var __rm = _members.StaticMethods.InvokeObjectMethod ("getCertificateRequestId.(Ljava/lang/String;Lru/NortaVio/JCPRequest/ca15/user/CA15User;Ljava/lang/String;)Ljava/lang/String;", __args);
         return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
       } finally {
-        global::Android.Runtime.JNIEnv.DeleteLocalRef (__id_0);
-        global::Android.Runtime.JNIEnv.DeleteLocalRef (__id_2);
+        global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+        global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p2);
         GC.KeepAlive (p1);
       }
     }
@@ -171,17 +171,17 @@ namespace RU.NortaVio.JCPRequest.Ca15.Request
     [Register ("getCertificateRequestList", "(Ljava/lang/String;Lru/NortaVio/JCPRequest/ca15/user/CA15User;)Ljava/util/Map;", "")]
     public static unsafe global::System.Collections.IDictionary GetCertificateRequestList (global::System.String p0, global::RU.NortaVio.JCPRequest.Ca15.User.CA15User p1)
     {
-      var __id_0 = global::Android.Runtime.JNIEnv.NewString (p0);
+      var native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
       try {
         var __args = stackalloc JniArgumentValue [2];
-        __args [0] = new JniArgumentValue (__id_0);
+        __args [0] = new JniArgumentValue (native_p0);
         __args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
         var __rm = _members.StaticMethods.InvokeObjectMethod ("getCertificateRequestList.(Ljava/lang/String;Lru/NortaVio/JCPRequest/ca15/user/CA15User;)Ljava/util/Map;", __args);
         // The returned dictionary takes over ownership of the Java map reference. A null map
         // yields null.
         return global::Android.Runtime.JavaDictionary.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
       } finally {
-        global::Android.Runtime.JNIEnv.DeleteLocalRef (__id_0);
+        global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
         GC.KeepAlive (p1);
       }
     }
@@ -190,16 +190,16 @@ namespace RU.NortaVio.JCPRequest.Ca15.Request
     [Register ("getRootCertList", "(Ljava/lang/String;)[Ljava/security/cert/Certificate;", "")]
     public static unsafe global::Java.Security.Cert.Certificate[] GetRootCertList (global::System.String p0)
     {
-      var __id_0 = global::Android.Runtime.JNIEnv.NewString (p0);
+      var native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
       try {
         var __args = stackalloc JniArgumentValue [1];
-        __args [0] = new JniArgumentValue (__id_0);
+        __args [0] = new JniArgumentValue (native_p0);
         var __rm = _members.StaticMethods.InvokeObjectMethod ("getRootCertList.(Ljava/lang/String;)[Ljava/security/cert/Certificate;", __args);
         // Each element comes back as a separate managed Certificate wrapper holding its own
         // reference.
         return (global::Java.Security.Cert.Certificate[]) global::Android.Runtime.JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Java.Security.Cert.Certificate));
       } finally {
-        global::Android.Runtime.JNIEnv.DeleteLocalRef (__id_0);
+        global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
       }
     }
 
@@ -207,16 +207,16 @@ namespace RU.NortaVio.JCPRequest.Ca15.Request
     [Register ("getRootCertList", "(Ljava/lang/String;Z)[Ljava/security/cert/Certificate;", "")]
     public static unsafe global::Java.Security.Cert.Certificate[] GetRootCertList (global::System.String p0, bool p1)
     {
-      var __id_0 = global::Android.Runtime.JNIEnv.NewString (p0);
+      var native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
       try {
         var __args = stackalloc JniArgumentValue [2];
-        __args [0] = new JniArgumentValue (__id_0);
+        __args [0] = new JniArgumentValue (native_p0);
         // Passed as a JNI boolean, which is Z in the signature.
         __args [1] = new JniArgumentValue (p1);
         var __rm = _members.StaticMethods.InvokeObjectMethod ("getRootCertList.(Ljava/lang/String;Z)[Ljava/security/cert/Certificate;", __args);
         return (global::Java.Security.Cert.Certificate[]) global::Android.Runtime.JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Java.Security.Cert.Certificate));
       } finally {
-        global::Android.Runtime.JNIEnv.DeleteLocalRef (__id_0);
+        global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
       }
     }
 
@@ -254,15 +254,15 @@ namespace RU.NortaVio.JCPRequest.Ca15.Request
     [Register ("sendCertificateRequest", "(Ljava/lang/String;Lru/NortaVio/JCPRequest/ca15/user/CA15User;)Lru/NortaVio/JCPRequest/ca15/status/CA15RequestStatus;", "GetSendCertificateRequest_Ljava_lang_String_Lru_NortaVio_JCPRequest_ca15_user_CA15User_Handler")]
     public virtual unsafe global::RU.NortaVio.JCPRequest.Ca15.Status.CA15RequestStatus SendCertificateRequest (global::System.String p0, global::RU.NortaVio.JCPRequest.Ca15.User.CA15User p1)
     {
-      var __id_0 = global::Android.Runtime.JNIEnv.NewString (p0);
+      var native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
       try {
         var __args = stackalloc JniArgumentValue [2];
-        __args [0] = new JniArgumentValue (__id_0);
+        __args [0] = new JniArgumentValue (native_p0);
         __args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
         var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("sendCertificateRequest.(Ljava/lang/String;Lru/NortaVio/JCPRequest/ca15/user/CA15User;)Lru/NortaVio/JCPRequest/ca15/status/CA15RequestStatus;", this, __args);
         return global::Java.Lang.Object.GetObject<global::RU.NortaVio.JCPRequest.Ca15.Status.CA15RequestStatus> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
       } finally {
-        global::Android.Runtime.JNIEnv.DeleteLocalRef (__id_0);
+        global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
         GC.KeepAlive (p1);
       }
     }
@@ -271,24 +271,24 @@ namespace RU.NortaVio.JCPRequest.Ca15.Request
     [Register ("sendCertificateRequestB64", "(Ljava/lang/String;Lru/NortaVio/JCPRequest/ca15/user/CA15User;[B)Lru/NortaVio/JCPRequest/ca15/status/CA15RequestStatus;", "")]
     public static unsafe global::RU.NortaVio.JCPRequest.Ca15.Status.CA15RequestStatus SendCertificateRequestB64 (global::System.String p0, global::RU.NortaVio.JCPRequest.Ca15.User.CA15User p1, byte[] p2)
     {
-      var __id_0 = global::Android.Runtime.JNIEnv.NewString (p0);
+      var native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
       // NewArray copies p2 into a new Java array. A null p2 gives a null reference, and the block
       // below is skipped for it.
-      var __id_2 = global::Android.Runtime.JNIEnv.NewArray (p2);
+      var native_p2 = global::Android.Runtime.JNIEnv.NewArray (p2);
       try {
         var __args = stackalloc JniArgumentValue [3];
-        __args [0] = new JniArgumentValue (__id_0);
+        __args [0] = new JniArgumentValue (native_p0);
         __args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-        __args [2] = new JniArgumentValue (__id_2);
+        __args [2] = new JniArgumentValue (native_p2);
         var __rm = _members.StaticMethods.InvokeObjectMethod ("sendCertificateRequestB64.(Ljava/lang/String;Lru/NortaVio/JCPRequest/ca15/user/CA15User;[B)Lru/NortaVio/JCPRequest/ca15/status/CA15RequestStatus;", __args);
         return global::Java.Lang.Object.GetObject<global::RU.NortaVio.JCPRequest.Ca15.Status.CA15RequestStatus> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
       } finally {
-        global::Android.Runtime.JNIEnv.DeleteLocalRef (__id_0);
+        global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
         if (p2 != null) {
           // Copies the Java array back into p2, so any bytes Java changed are visible to the
           // caller.
-          global::Android.Runtime.JNIEnv.CopyArray (__id_2, p2);
-          global::Android.Runtime.JNIEnv.DeleteLocalRef (__id_2);
+          global::Android.Runtime.JNIEnv.CopyArray (native_p2, p2);
+          global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p2);
         }
         GC.KeepAlive (p1);
         GC.KeepAlive (p2);

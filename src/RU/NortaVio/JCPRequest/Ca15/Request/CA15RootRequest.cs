@@ -60,10 +60,10 @@ namespace RU.NortaVio.JCPRequest.Ca15.Request
     [Register ("getRootCertList", "(Ljava/lang/String;ZZ)[Ljava/security/cert/Certificate;", "")]
     public static unsafe global::Java.Security.Cert.Certificate[] GetRootCertList (global::System.String p0, bool p1, bool p2)
     {
-      var __id_0 = global::Android.Runtime.JNIEnv.NewString (p0);
+      var native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
       try {
         var __args = stackalloc JniArgumentValue [3];
-        __args [0] = new JniArgumentValue (__id_0);
+        __args [0] = new JniArgumentValue (native_p0);
         __args [1] = new JniArgumentValue (p1);
         __args [2] = new JniArgumentValue (p2);
         // Both booleans are passed by position under ZZ. Swapping p1 and p2 still compiles but
@@ -71,7 +71,7 @@ namespace RU.NortaVio.JCPRequest.Ca15.Request
         var __rm = _members.StaticMethods.InvokeObjectMethod ("getRootCertList.(Ljava/lang/String;ZZ)[Ljava/security/cert/Certificate;", __args);
         return (global::Java.Security.Cert.Certificate[]) global::Android.Runtime.JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Java.Security.Cert.Certificate));
       } finally {
-        global::Android.Runtime.JNIEnv.DeleteLocalRef (__id_0);
+        global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
       }
     }
 
