@@ -80,12 +80,12 @@ namespace RU.NortaVio.JCP.Tools.Logger
         /// </summary>
         public IInternalLoggerInterfaceInvoker(nint handle, Android.Runtime.JniHandleOwnership transfer) : base(Validate(handle), transfer)
         {
-            var __b = Android.Runtime.JNIEnv.GetObjectClass(this.Handle);
+            var local_ref = Android.Runtime.JNIEnv.GetObjectClass(this.Handle);
             // The global reference is taken from the instance's own runtime class, not from the
             // interface, so method IDs resolve against the concrete implementation. The local
             // reference is released at once because only the global one outlives this constructor.
-            class_ref = Android.Runtime.JNIEnv.NewGlobalRef(__b);
-            Android.Runtime.JNIEnv.DeleteLocalRef(__b);
+            class_ref = Android.Runtime.JNIEnv.NewGlobalRef(local_ref);
+            Android.Runtime.JNIEnv.DeleteLocalRef(local_ref);
         }
 
         static System.Delegate cb_fatal_Ljava_lang_String_;
