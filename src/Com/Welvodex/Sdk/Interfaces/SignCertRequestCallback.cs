@@ -151,7 +151,7 @@ namespace Com.Welvodex.Sdk.Interfaces
             var callback = Java.Lang.Object.GetObject<ISignCertRequestCallback>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             string message = JNIEnv.GetString(native_p1, JniHandleOwnership.DoNotTransfer);
             var error = Java.Lang.Object.GetObject<Java.Lang.Throwable>(native_p2, JniHandleOwnership.DoNotTransfer);
-            ((IBaseErrorCallback)callback).OnOperationFailed(p0, message, error);
+            callback.OnOperationFailed(p0, message, error);
         }
 
         public unsafe void OnOperationFailed(int p0, string p1, Java.Lang.Throwable p2)

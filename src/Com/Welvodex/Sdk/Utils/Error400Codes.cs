@@ -553,7 +553,7 @@ namespace Com.Welvodex.Sdk.Utils {
 					// managed peer is registered before construction finishes.
 					var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
 					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-					_members.InstanceMethods.FinishCreateInstance (__id, (Com.Welvodex.Sdk.Utils.Error400Codes.Companion) this, __args);
+					_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 				} finally {
 					// Keeps the marker's managed wrapper alive until the native call has used its
 					// handle.

@@ -74,8 +74,8 @@ namespace Com.Welvodex.Sdk.Auth.Utils
                 __args[2] = new global::Java.Interop.JniArgumentValue(native_name);
                 // Kotlin callbacks are passed by handle, so each must be a Java-backed object; a
                 // null passes a Java null.
-                __args[3] = new global::Java.Interop.JniArgumentValue(onSuccess == null ? global::System.IntPtr.Zero : ((global::Java.Lang.Object)(object)onSuccess).Handle);
-                __args[4] = new global::Java.Interop.JniArgumentValue(onError == null ? global::System.IntPtr.Zero : ((global::Java.Lang.Object)(object)onError).Handle);
+                __args[3] = new global::Java.Interop.JniArgumentValue(onSuccess == null ? global::System.IntPtr.Zero : ((global::Java.Lang.Object)onSuccess).Handle);
+                __args[4] = new global::Java.Interop.JniArgumentValue(onError == null ? global::System.IntPtr.Zero : ((global::Java.Lang.Object)onError).Handle);
                 _members.StaticMethods.InvokeVoidMethod("saveFileInMediaStore.(Landroid/content/Context;[BLjava/lang/String;Lkotlin/jvm/functions/Function1;Lkotlin/jvm/functions/Function0;)V", __args);
             }
             finally
