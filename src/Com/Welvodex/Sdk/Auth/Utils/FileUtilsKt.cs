@@ -35,14 +35,14 @@ namespace Com.Welvodex.Sdk.Auth.Utils
         }
 
         [Register("createIntentForShare", "(Landroid/content/Context;Ljava/util/List;)Landroid/content/Intent;", "")]
-        public static unsafe Intent CreateIntentForShare(Context obj, global::System.Collections.Generic.IList<File> files)
+        public static unsafe Intent CreateIntentForShare(Context context, global::System.Collections.Generic.IList<File> files)
         {
             // Copies the managed list into a new Java list as a local reference, freed in finally.
             global::System.IntPtr native_files = global::Android.Runtime.JavaList<global::Java.IO.File>.ToLocalJniHandle(files);
             try
             {
                 global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[2];
-                __args[0] = new global::Java.Interop.JniArgumentValue((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object)obj).Handle);
+                __args[0] = new global::Java.Interop.JniArgumentValue((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object)context).Handle);
                 __args[1] = new global::Java.Interop.JniArgumentValue(native_files);
                 var __rm = _members.StaticMethods.InvokeObjectMethod("createIntentForShare.(Landroid/content/Context;Ljava/util/List;)Landroid/content/Intent;", __args);
                 // The returned Intent's local reference is transferred to the wrapper; a null
@@ -54,13 +54,13 @@ namespace Com.Welvodex.Sdk.Auth.Utils
                 // Deleted after the call because the Java method gets only the reference, not
                 // ownership.
                 global::Android.Runtime.JNIEnv.DeleteLocalRef(native_files);
-                GC.KeepAlive(obj);
+                GC.KeepAlive(context);
                 GC.KeepAlive(files);
             }
         }
 
         [Register("saveFileInMediaStore", "(Landroid/content/Context;[BLjava/lang/String;Lkotlin/jvm/functions/Function1;Lkotlin/jvm/functions/Function0;)V", "")]
-        public static unsafe void SaveFileInMediaStore(Context obj, byte[] byteArray, string name, IFunction1 onSuccess, IFunction0 onError)
+        public static unsafe void SaveFileInMediaStore(Context context, byte[] byteArray, string name, IFunction1 onSuccess, IFunction0 onError)
         {
             // NewArray copies the bytes into a new Java array, so large documents are held twice
             // during the call.
@@ -69,7 +69,7 @@ namespace Com.Welvodex.Sdk.Auth.Utils
             try
             {
                 global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[5];
-                __args[0] = new global::Java.Interop.JniArgumentValue((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object)obj).Handle);
+                __args[0] = new global::Java.Interop.JniArgumentValue((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object)context).Handle);
                 __args[1] = new global::Java.Interop.JniArgumentValue(native_byteArray);
                 __args[2] = new global::Java.Interop.JniArgumentValue(native_name);
                 // Kotlin callbacks are passed by handle, so each must be a Java-backed object; a
@@ -88,7 +88,7 @@ namespace Com.Welvodex.Sdk.Auth.Utils
                     global::Android.Runtime.JNIEnv.DeleteLocalRef(native_byteArray);
                 }
                 global::Android.Runtime.JNIEnv.DeleteLocalRef(native_name);
-                GC.KeepAlive(obj);
+                GC.KeepAlive(context);
                 GC.KeepAlive(byteArray);
                 // Callbacks are kept alive only until this call returns; if Java runs them later,
                 // it holds its own references.
