@@ -163,6 +163,20 @@ namespace NortaVio.Android.Tests.Asn
 		}
 
 		[Fact]
+		public void EdiPartyNameAssignerIsTheJavaClassNestedInEdiPartyName ()
+		{
+			JavaSide.Choice ("ru/NortaVio/JCP/ASN/CertificateExtensions/EDIPartyName$nameAssigner",
+				(EDIPartyName_nameAssigner.Utf8string, "utf8String", "set_utf8String.(Lcom/garlabex/asn1j/runtime/Asn1UTF8String;)V"));
+			var text = JavaSide.New<Asn1UTF8String> (Rt + "Asn1UTF8String");
+
+			var assigner = new EDIPartyName_nameAssigner ();
+			assigner.Set_utf8String (text);
+
+			Assert.Equal ("utf8String", assigner.ElemName);
+			Assert.Equal (text.Handle, JavaSide.Element (assigner.Handle));
+		}
+
+		[Fact]
 		public void XmlEncodingOfAStructureNamesItsElement ()
 		{
 			var xml = new StringBuilder ();
