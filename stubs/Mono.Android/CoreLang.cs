@@ -64,7 +64,7 @@ namespace Java.Lang
 		}
 
 		public override string? ToString ()
-			=> handle == IntPtr.Zero ? base.ToString () : (string?) JNIEnv.GetString ((IntPtr) JavaVM.Call (handle, "toString.()Ljava/lang/String;")!, JniHandleOwnership.TransferLocalRef);
+			=> handle == IntPtr.Zero ? base.ToString () : JNIEnv.GetString ((IntPtr) JavaVM.Call (handle, "toString.()Ljava/lang/String;")!, JniHandleOwnership.TransferLocalRef);
 
 		public override bool Equals (object? obj)
 			=> obj is IJavaObject other && (ReferenceEquals (this, obj) || JavaVM.JavaEquals (handle, other.Handle));

@@ -25,7 +25,7 @@ namespace NortaVio.Android.Tests.Core {
 			const string U = "com/welvodex/sdk/base/SdkMessageUtils";
 			JavaVM.SetStaticField (U, "INSTANCE.L" + U + ";", JavaVM.New (U));
 			JavaVM.Define (U, "updateCustomLocale.(Landroid/content/Context;)V", (s, a) => {
-				current = JavaVM.New ((string?) Str (JavaVM.GetField ((IntPtr) a [0]!, "locale.Ljava/lang/String;")) == "ru" ? "coretest/MessagesRu" : "coretest/MessagesEn");
+				current = JavaVM.New (Str (JavaVM.GetField ((IntPtr) a [0]!, "locale.Ljava/lang/String;")) == "ru" ? "coretest/MessagesRu" : "coretest/MessagesEn");
 				return null;
 			});
 			JavaVM.Define ("com/welvodex/sdk/base/StringResourceUtilsKt", "getSdkMessage.()L" + Msgs + ";", (s, a) => current);
