@@ -204,8 +204,8 @@ namespace NortaVio.Android.Tests.Asn
 		public void CmsCertificateSetHoldsItsCertificateChoices ()
 		{
 			const string Choices = "ru/NortaVio/JCP/ASN/CryptographicMessageSyntax/CertificateChoices";
-			JavaSide.Choice (Choices, (1, "certificate", "set_certificate.(Lru/NortaVio/JCP/ASN/PKIX1Explicit88/Certificate;)V"),
-				(3, "attrCert", "set_attrCert.(Lru/NortaVio/JCP/ASN/CryptographicMessageSyntax/AttributeCertificate;)V"));
+			JavaSide.Choice (Choices, (CertificateChoices.Certificate, "certificate", "set_certificate.(Lru/NortaVio/JCP/ASN/PKIX1Explicit88/Certificate;)V"),
+				(CertificateChoices.Attrcert, "attrCert", "set_attrCert.(Lru/NortaVio/JCP/ASN/CryptographicMessageSyntax/AttributeCertificate;)V"));
 			JavaVM.Define ("ru/NortaVio/JCP/ASN/CryptographicMessageSyntax/CertificateSet", "()V", (self, a) => null);
 			var cert = JavaSide.New<RU.NortaVio.JCP.ASN.PKIX1Explicit88.Certificate> ("ru/NortaVio/JCP/ASN/PKIX1Explicit88/Certificate");
 			var attr = JavaSide.New<AttributeCertificate> ("ru/NortaVio/JCP/ASN/CryptographicMessageSyntax/AttributeCertificate");
@@ -248,7 +248,7 @@ namespace NortaVio.Android.Tests.Asn
 		[Fact]
 		public void NullElementsPassBothWays ()
 		{
-			JavaSide.Choice (DvcsTime, (2, "genTime", "set_genTime.(Lcom/garlabex/asn1j/runtime/Asn1GeneralizedTime;)V"));
+			JavaSide.Choice (DvcsTime, (DVCSTime.Gentime, "genTime", "set_genTime.(Lcom/garlabex/asn1j/runtime/Asn1GeneralizedTime;)V"));
 			var time = new DVCSTime ();
 			time.Set_genTime (null!);
 			Assert.Equal (IntPtr.Zero, JavaSide.Element (time.Handle));
