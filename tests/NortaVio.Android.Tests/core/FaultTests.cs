@@ -39,7 +39,7 @@ namespace NortaVio.Android.Tests.Core {
 		public void Sdk_errors_reach_the_apps_error_callback ()
 		{
 			JavaVM.Define (A, "confirm.(Landroid/content/Context;Ljava/lang/String;Lcom/welvodex/sdk/interfaces/SdkCallback;)V", (s, a) =>
-				JavaVM.Call ((IntPtr) a [2]!, Cb, 403, "declined " + Str (a [1]), new Java.Lang.Exception ("expired")));
+				JavaVM.Call ((IntPtr) a [2]!, OnFailed, 403, "declined " + Str (a [1]), new Java.Lang.Exception ("expired")));
 			auth.Confirm (NewContext (), "kid-c", cb);
 			Assert.Equal (new [] { "failed 403 declined kid-c" }, cb.Log);
 			Assert.Equal ("expired", cb.Error?.Message);
@@ -48,7 +48,7 @@ namespace NortaVio.Android.Tests.Core {
 			const string E = "com/welvodex/sdk/utils/ErrorHandler";
 			JavaVM.SetStaticField (E, "INSTANCE.L" + E + ";", JavaVM.New (E));
 			JavaVM.Define (E, "onCallFailureParse.(Lcom/welvodex/sdk/interfaces/BaseErrorCallback;Ljava/lang/Throwable;Ljava/lang/String;Ljava/lang/String;)V", (s, a) =>
-				JavaVM.Call ((IntPtr) a [0]!, Cb, -1, Str (a [2]) + ": " + Str (a [3]), a [1]));
+				JavaVM.Call ((IntPtr) a [0]!, OnFailed, -1, Str (a [2]) + ": " + Str (a [3]), a [1]));
 			ErrorHandler.Instance.OnCallFailureParse (cb, new Java.Lang.Exception ("timeout"), "sign", "bad json");
 			Assert.Equal ("failed -1 sign: bad json", cb.Log [1]);
 			Assert.Equal ("timeout", cb.Error?.Message);

@@ -24,7 +24,7 @@ namespace NortaVio.Android.Tests.Core {
 
 	// The SDK's Java side: helpers for the bodies the tests give the stand-in VM.
 	static class Host {
-		public const string Cb = "onOperationFailed.(ILjava/lang/String;Ljava/lang/Throwable;)V";
+		public const string OnFailed = "onOperationFailed.(ILjava/lang/String;Ljava/lang/Throwable;)V";
 
 		public static Context NewContext () =>
 			Java.Lang.Object.GetObject<Context> (JavaVM.New ("android/content/Context"), JniHandleOwnership.TransferLocalRef)!;
