@@ -604,10 +604,8 @@ namespace Android.Runtime
 				o.Value = copy;
 			} else {
 				var handles = new IntPtr [src.Length];
-				for (int i = 0; i < handles.Length; i++) {
-					var v = src.GetValue (i);
-					handles [i] = Box (v);
-				}
+				for (int i = 0; i < handles.Length; i++)
+					handles [i] = Box (src.GetValue (i));
 				o.Value = handles;
 			}
 		}
