@@ -199,6 +199,8 @@ namespace NortaVio.Android.Tests.Asn
 			time.Encode (encoder, "requestTime");
 
 			Assert.Equal ("<requestTime><genTime>20240131120000Z</genTime></requestTime>", xml.ToString ());
+			// The encoder's state tells the end of an element from an indent.
+			Assert.NotEqual (IAsn1XerEncoder.Xerend, IAsn1XerEncoder.Xerindent);
 		}
 		[Fact]
 		public void CmsCertificateSetHoldsItsCertificateChoices ()

@@ -15,12 +15,9 @@ namespace Com.Garlabex.Asn1j.Runtime
 		[global::System.Obsolete("Use 'Com.Garlabex.Asn1j.Runtime.IAsn1XerEncoder.Xerend'. This class will be removed in a future release.")]
 		public const int Xerend = (int) 3;
 
-		/// <summary>
-		/// Shares the value 3 with Xerend, so the two cannot be told apart by value alone.
-		/// </summary>
 		[global::Android.Runtime.Register ("XERINDENT")]
 		[global::System.Obsolete("Use 'Com.Garlabex.Asn1j.Runtime.IAsn1XerEncoder.Xerindent'. This class will be removed in a future release.")]
-		public const int Xerindent = (int) 3;
+		public const int Xerindent = (int) 4;
 
 		[global::Android.Runtime.Register ("XERINIT")]
 		[global::System.Obsolete("Use 'Com.Garlabex.Asn1j.Runtime.IAsn1XerEncoder.Xerinit'. This class will be removed in a future release.")]

@@ -177,10 +177,6 @@ namespace Com.Garlabex.Asn1j.Runtime
 
 	}
 
-	/// <summary>
-	/// Xerend and Xerindent both equal 3, so a switch on State cannot list both as case labels, and
-	/// comparing State to 3 matches either name.
-	/// </summary>
 	[global::Android.Runtime.Register ("com/garlabex/asn1j/runtime/Asn1XerEncoder", "", "Com.Garlabex.Asn1j.Runtime.IAsn1XerEncoderInvoker")]
 	public interface IAsn1XerEncoder : global::Android.Runtime.IJavaObject {
 
@@ -205,7 +201,7 @@ namespace Com.Garlabex.Asn1j.Runtime
 		const int Xerend = (int) 3;
 
 		[global::Android.Runtime.Register ("XERINDENT")]
-		const int Xerindent = (int) 3;
+		const int Xerindent = (int) 4;
 
 		[global::Android.Runtime.Register ("XERINIT")]
 		const int Xerinit = (int) 0;
